@@ -5,7 +5,7 @@ using UnityEngine;
 /// and are the same for all instances of this component. Numbers are stored as strings, so every
 /// reader has to parse them before doing arithmetic.
 /// </summary>
-public class PlayerDataLoad : MonoBehaviour
+public partial class PlayerDataLoad : MonoBehaviour
 {
     /// <summary>
     /// These four are private instance fields, so they are not shared the way the static fields

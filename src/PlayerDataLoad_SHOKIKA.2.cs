@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Xml.Serialization;
 
-public class PlayerDataLoad_SHOKIKA : MonoBehaviour {
+public partial class PlayerDataLoad_SHOKIKA : MonoBehaviour {
 
 	/// <summary>
 	/// Holds no state or behaviour; Unity still calls this empty Update every frame.
