@@ -108,9 +108,9 @@ public class SHUUKAKU : MonoBehaviour {
                    + (DateTime.Now.Hour - hour) * 60
                    + (DateTime.Now.Minute - min);
 
-        // A stored year of exactly "0" forces zero elapsed minutes, so the payout falls back to
-        // the minimum of 1.
-        if (PlayerPrefs.GetString("GetMoneyTimeYear") == "0")
+        // A stored year of exactly "0", or none at all on the first visit, forces zero elapsed
+        // minutes, so the payout falls back to the minimum of 1.
+        if (PlayerPrefs.GetString("GetMoneyTimeYear") == "0" || PlayerPrefs.GetString("GetMoneyTimeYear") == "")
         {
             sabunTime = 0;
         }
