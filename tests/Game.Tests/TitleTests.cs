@@ -10,6 +10,7 @@ public class TitleTests
 		Assert.Contains("[touch start]", play.Shown);
 		play.Run("click");
 		Assert.Equal("StartPage", play.Scene);
+		Assert.True(GameObject.Find("soundMenuBGM").transform.GetComponent<AudioSource>().isPlaying);
 	}
 
 	[Fact]
