@@ -60,8 +60,8 @@ public class IventContSIAI : MonoBehaviour {
 
 
 // Only nittei48 "1" matches. In year 2 each month leads to a set event: month 4 gives BEFORE2,
-// month 12 gives BEFORE10, and month 1 gives BEFORE11. Year 2 events are picked whatever their
-// BEFORE flags hold.
+// month 12 gives BEFORE10, and the January after it, year 3, gives BEFORE11. These events are
+// picked whatever their BEFORE flags hold.
 if(nennsuu == "2" && tuki == "4" && nittei48 == "1"){
 PlayerPrefs.SetString("pass", "BEFORE2");
 } 
@@ -89,7 +89,7 @@ PlayerPrefs.SetString("pass", "BEFORE9");
 else if(nennsuu == "2" && tuki == "12" && nittei48 == "1"){
 PlayerPrefs.SetString("pass", "BEFORE10");
 }
-else if(nennsuu == "2" && tuki == "1" && nittei48 == "1"){
+else if(nennsuu == "3" && tuki == "1" && nittei48 == "1"){
 PlayerPrefs.SetString("pass", "BEFORE11");
 }
 else if(nennsuu == "3" && tuki == "2" && nittei48 == "1" && BEFORE12 == ""){

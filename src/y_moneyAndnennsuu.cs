@@ -53,6 +53,7 @@ public class y_moneyAndnennsuu : MonoBehaviour {
 		nennsuu = PlayerPrefs.GetString("nennsuu");
 		tuki = PlayerPrefs.GetString("tuki");
 		nittei48 = PlayerPrefs.GetString("nittei48");
+		gatunannniti = nennsuu + "年　" + tuki + "月　" + nittei48 + "週";
 		
 		// Money is read only once, when the scene starts. Later saves do not update the label, and
 		// a value that cannot be parsed shows as 0.
@@ -126,7 +127,7 @@ public class y_moneyAndnennsuu : MonoBehaviour {
 	void OnGUI(){
 		
 		
-		GUI.Label(baseNittei, "称号　：　" + shougou + "　　　持ち金　　　"+ money + "ペリチョ", stylebase);
+		GUI.Label(baseNittei, gatunannniti + "　　　称号　：　" + shougou + "　　　持ち金　　　"+ money + "ペリチョ", stylebase);
 
 
 	}
