@@ -55,7 +55,14 @@ public static class Scenes
 		{ "Makingmatch", () => {
 			Scripts("PlayerDataLoad");
 			MatchObjects();
+			Engine.Add<Ball_Test_OpeningControllerAnimation>(GameObject.Find("Balltest"));
 			Scripts("MakingGame MatchController M_Camera9 Camera9_distance");
+			// The batting camera at the plate facing the mound, and the distance mark behind the batter on the pitch line.
+			Vector3 mound = new Vector3(-8741, 243, -7669);
+			Transform batting = GameObject.Find("M_Camera9").transform;
+			batting.position = new Vector3(-6446, 250, -5146);
+			batting.rotation = Quaternion.LookRotation(mound - batting.position);
+			GameObject.Find("Camera9_distance").transform.position = new Vector3(-5424, 250, -4048);
 			Scripts("M_Camera0a M_Camera0b M_Camera0c M_Camera0z M_Camera1 M_Camera2 M_CameraBBfirst1 M_CameraBBfirst2 M_CameraBBfirst3 M_CameraBBfirst4 M_CameraBBfirst5 M_CameraBBfirst6 M_CameraBBfirst7 M_CameraBBfirst8 M_CameraBBfirst9");
 			Scripts("first_OpeningControllerAnimation second_OpeningControllerAnimation third_OpeningControllerAnimation short_OpeningControllerAnimation left_OpeningControllerAnimation center_OpeningControllerAnimation right_OpeningControllerAnimation catch_OpeningControllerAnimation sinpan_OpeningControllerAnimation");
 			Scripts("runner_OpeningControllerAnimation runner2_OpeningControllerAnimation runner3_OpeningControllerAnimation runner_renderer runner2_renderer runner3_renderer batter_renderer");
