@@ -70,8 +70,8 @@ public class I11posiseki: MonoBehaviour {
 		
 		if(Input.GetKeyUp(KeyCode.Mouse0) || tch.phase==TouchPhase.Ended){
 			if(messege_cnt==0){
-				// This sets the flag for a different event key.
-				PlayerPrefs.SetString ("I7matinohito", "already");
+				// Marks this event as seen under its own key.
+				PlayerPrefs.SetString ("I11posiseki", "already");
 				character = "マルサの女";
 				message = "んー、ちょっとここの数字おかしいですねぇ。　　　　　　　　　　\n追加で納税してもらいますわよ。　　　　　　　　　　";
 			}
