@@ -67,7 +67,7 @@ public class I29_3daseet : MonoBehaviour
 	{
 	// Marks this scene as seen before anything else runs, so the flag is stored even if the scene
 	// is left early.
-	PlayerPrefs.SetString("I28Newsgebahyou","already");
+	PlayerPrefs.SetString("I29_3daseet","already");
 		nennsuu = PlayerPrefs.GetString("nennsuu");
 		tuki = PlayerPrefs.GetString("tuki");
 		nittei48 = PlayerPrefs.GetString("nittei48");
