@@ -1309,8 +1309,5 @@ public class Main_story_BatterStory_BAD : MonoBehaviour {
 		// this 5-second wait never finishes.
 		Time.timeScale = 1.0f;
 		yield return new WaitForSeconds(5.0f);
-		// Clearing the flag lets clicks reach Update again once the 5-second sequence ends. The
-		// counter was not moved while the flag was set.
-		gameoverFlag = false;
 	}
 }

@@ -204,35 +204,33 @@ public class openingGameS : MonoBehaviour
             {
                 message = "しかし、あなたにはそのミッションを達成してもらう\n必要があります。\n";
             }
-            // This is the same index as the step above and overwrites its text, so the earlier
-            // line for 16 is never shown.
-            if (messege_cnt == 16)
+            if (messege_cnt == 17)
             {
                 message = "はじめは勝つことも難しいでしょう。しかし、私も\nサポートしていきます。\n";
             }
-            if (messege_cnt == 17)
+            if (messege_cnt == 18)
             {
                 message = "優秀な生徒を集めて、練習環境を整えて、マリージアを\n制しましょう。\n";
             }
-            if (messege_cnt == 18)
+            if (messege_cnt == 19)
             {
                 message = "勝つことで、資金も名声も集まり、高校も復興すること\nでしょう。\n";
             }
-            if (messege_cnt == 19)
+            if (messege_cnt == 20)
             {
                 message = "さあ、一緒に、この高校を盛り立てていきましょう！\nよろしくお願いします。\n";
             }
-            if (messege_cnt == 20)
+            if (messege_cnt == 21)
             {
                 // メッセージ表示を消す
                 character = string.Empty;
                 message = string.Empty;
-                // The scene changes at step 20, after every line has been shown.
+                // The scene changes at step 21, after every line has been shown.
                 Application.LoadLevel("MenuPage");
             }
 
             // そのページの時は、メッセージを次に進ませない
-            if (messege_cnt != 1 && messege_cnt != 3)
+            if (messege_cnt != 1)
             {
                 messege_cnt++;
             }

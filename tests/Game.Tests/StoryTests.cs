@@ -1,0 +1,163 @@
+using System;
+using System.Linq;
+using System.Text;
+using UnityEngine;
+using Xunit;
+
+public class StoryTests
+{
+	static string[] Clicks(int n)
+	{
+		return Enumerable.Repeat("click", n).ToArray();
+	}
+
+	static Play Story(string pass)
+	{
+		Main_story_BatterStory_AFTER.timeGo = true;
+		Main_story_BatterStory_BAD.timeGo = true;
+		Main_story_BatterStory_BAD.gameoverFlag = false;
+		Main_story_BatterStory_AFTER.soundstop = "";
+		return new Play("Main_story1", "pass", pass);
+	}
+
+	[Fact]
+	public void BeforeChapterSavesAfterPassAndGoesToTheMatch()
+	{
+		Play play = Story("BEFORE2");
+		play.Run(Clicks(3));
+		Assert.Equal("Makingmatch", play.Scene);
+		Assert.Equal("AFTER1", Play.Pref("pass"));
+		Assert.Empty(Engine.Errors);
+	}
+
+	[Fact]
+	public void AfterChapterPausesAtTheJingleThenGoesOn()
+	{
+		Play play = Story("AFTER1");
+		Assert.Contains("♪ SEIKOU", play.Run(Clicks(5)));
+		string paused = play.Run(Clicks(3));
+		Assert.DoesNotContain("[", paused);
+		play.Run("wait 5");
+		play.Run(Clicks(7));
+		Assert.Equal("MenuPage", play.Scene);
+		Assert.Contains("== I19sinkouOnly", play.Shown);
+		Assert.Empty(Engine.Errors);
+	}
+
+	[Fact]
+	public void LastAfterChapterRollsTheCredits()
+	{
+		Play play = Story("AFTER11");
+		play.Run(Clicks(34));
+		Assert.Equal("ending", Main_story_BatterStory_AFTER.soundstop);
+		Assert.Contains("プレーしてくれてありがとう！", play.Run("wait 15"));
+	}
+
+	[Fact]
+	public void FirstBadChapterGoesBackToTheSchedule()
+	{
+		Play play = Story("BAD1");
+		Assert.Contains("♪ SEIKOU", play.Run(Clicks(5)));
+		play.Run("wait 5");
+		play.Run(Clicks(7));
+		Assert.Contains("== I19sinkouOnly", play.Shown);
+		Assert.Equal("already", Play.Pref("BAD1"));
+	}
+
+	[Theory]
+	[InlineData("M1", 4)]
+	[InlineData("S1", 4)]
+	[InlineData("MA1", 5)]
+	[InlineData("T1", 8)]
+	public void CharacterEpisodeGoesToTheMenu(string pass, int clicks)
+	{
+		Play play = Story(pass);
+		play.Run(Clicks(clicks - 1));
+		Assert.Equal("Main_story1", play.Scene);
+		play.Run("click");
+		Assert.Equal("MenuPage", play.Scene);
+		Assert.Empty(Engine.Errors);
+	}
+
+	// Game over at 60 frames a second: the restart button comes once the label has dropped.
+	[Fact]
+	public void GameOverShowsRestartButtonAndLoadsStartPage()
+	{
+		Play play = Story("BAD2");
+		Assert.Contains("♪ SIPPAI", play.Run(Clicks(7)));
+		Assert.Contains("(GOSTART_TEX)", play.Run("wait 10"));
+		play.Run("press GOSTART_TEX");
+		Assert.Equal("StartPage", play.Scene);
+		Assert.False(Main_story_BatterStory_BAD.gameoverFlag);
+	}
+
+	static string Base64(string name)
+	{
+		return Convert.ToBase64String(Encoding.Unicode.GetBytes(name));
+	}
+
+	[Fact]
+	public void Mainstory1AprilCastsTheTeamAndSavesIt()
+	{
+		Play play = new Play("Mainstory1", "nennsuu", "1", "tuki", "4", "play1Name", "佐藤", "play2Name", "山田");
+		Assert.Contains("山田", play.Shown);
+		play.Run(Clicks(11));
+		Assert.Equal("MenuPage", play.Scene);
+		Assert.Equal("kidoku", Play.Pref("M1_1"));
+		Assert.Equal(Base64("山田"), Play.Pref("mainstory1Shujinkou"));
+	}
+
+	[Fact]
+	public void Mainstory2PlaysTheMonthWithTheSavedCast()
+	{
+		Play play = new Play("Mainstory2", "tuki", "5", "mainstory1Shujinkou", Base64("山田"));
+		play.Run(Clicks(9));
+		Assert.Contains("山田", play.Shown);
+		Assert.Equal("MenuPage", play.Scene);
+		Assert.Equal("kidoku", Play.Pref("M2_2"));
+	}
+
+	[Fact]
+	public void Mainstory3PlaysTheMonthWithTheSavedCast()
+	{
+		Play play = new Play("Mainstory3", "tuki", "6", "mainstory1Shujinkou", Base64("山田"));
+		play.Run(Clicks(4));
+		Assert.Contains("山田", play.Shown);
+		Assert.Equal("MenuPage", play.Scene);
+		Assert.Equal("kidoku", Play.Pref("M3_3"));
+	}
+
+	static Play Opening()
+	{
+		Play play = new Play("openingGameS", "money", "1001");
+		play.Run("click", "type 山田", "type 太郎", "press OK", "click");
+		return play;
+	}
+
+	[Fact]
+	public void OpeningSavesTheNameAndHalvesTheMoney()
+	{
+		Play play = Opening();
+		Assert.Contains("山田太郎君ですか", play.Shown);
+		Assert.Equal(Base64("山田"), Play.Pref("PNameF"));
+		Assert.Equal(Base64("太郎"), Play.Pref("PNameS"));
+		Assert.Equal("500", Play.Pref("money"));
+	}
+
+	[Fact]
+	public void OpeningGoesOnPastStepThreeToTheMenu()
+	{
+		Play play = Opening();
+		play.Run(Clicks(19));
+		Assert.Equal("MenuPage", play.Scene);
+	}
+
+	[Fact]
+	public void OpeningShowsBothLinesAroundStepSixteen()
+	{
+		Play play = Opening();
+		play.Run(Clicks(14));
+		Assert.Contains("しかし、あなたにはそのミッション", play.Shown);
+		Assert.Contains("はじめは勝つことも難しいでしょう", play.Run("click"));
+	}
+}
