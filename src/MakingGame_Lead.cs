@@ -620,43 +620,43 @@ public class MakingGame_Lead : MonoBehaviour
 
             // Doubles and triples get a 25-second replay window, and home runs get 60. The value
             // is put back from the _TEMP field when GAMETIMER is near 0 at the bottom of Update.
-            if (MakingGame.kekka == "left2hit" || MakingGame.kekka == "third2hit" || MakingGame.kekka == "short2hit")
+            if (kekka == "left2hit" || kekka == "third2hit" || kekka == "short2hit")
             {
                 MakingGame.GAMETIMER_RESTART = 25f;
                 MakingGame.GAMETIMER_RESTART_TEMP = 25f;
             }
 
-            if (MakingGame.kekka == "catch2hit" || MakingGame.kekka == "pitcher2hit" || MakingGame.kekka == "center2hit")
+            if (kekka == "catch2hit" || kekka == "pitcher2hit" || kekka == "center2hit")
             {
                 MakingGame.GAMETIMER_RESTART = 25f;
                 MakingGame.GAMETIMER_RESTART_TEMP = 25f;
             }
 
-            if (MakingGame.kekka == "right2hit" || MakingGame.kekka == "first2hit" || MakingGame.kekka == "second2hit")
+            if (kekka == "right2hit" || kekka == "first2hit" || kekka == "second2hit")
             {
                 MakingGame.GAMETIMER_RESTART = 25f;
                 MakingGame.GAMETIMER_RESTART_TEMP = 25f;
             }
 
-            if (MakingGame.kekka == "left3hit" || MakingGame.kekka == "third3hit" || MakingGame.kekka == "short3hit")
+            if (kekka == "left3hit" || kekka == "third3hit" || kekka == "short3hit")
             {
                 MakingGame.GAMETIMER_RESTART = 25f;
                 MakingGame.GAMETIMER_RESTART_TEMP = 25f;
             }
 
-            if (MakingGame.kekka == "catch3hit" || MakingGame.kekka == "pitcher3hit" || MakingGame.kekka == "center3hit")
+            if (kekka == "catch3hit" || kekka == "pitcher3hit" || kekka == "center3hit")
             {
                 MakingGame.GAMETIMER_RESTART = 25f;
                 MakingGame.GAMETIMER_RESTART_TEMP = 25f;
             }
 
-            if (MakingGame.kekka == "right3hit" || MakingGame.kekka == "first3hit" || MakingGame.kekka == "second3hit")
+            if (kekka == "right3hit" || kekka == "first3hit" || kekka == "second3hit")
             {
                 MakingGame.GAMETIMER_RESTART = 25f;
                 MakingGame.GAMETIMER_RESTART_TEMP = 25f;
             }
 
-            if (MakingGame.kekka.Contains("homerun"))
+            if (kekka.Contains("homerun"))
             {
                 MakingGame.GAMETIMER_RESTART = 60f;
                 MakingGame.GAMETIMER_RESTART_TEMP = 60f;
@@ -1220,7 +1220,7 @@ public class MakingGame_Lead : MonoBehaviour
             }
 
             // Timeコンポーネントのscaleプロパティを0にすると停止する
-            if (!MakingGame.changeFlagTrue)
+            if (!changeFlagTrue)
             {
                 Time.timeScale = 1f;
 
@@ -1241,7 +1241,7 @@ public class MakingGame_Lead : MonoBehaviour
             }
 
             //現在の点
-            if (MakingGame.SHORIKaisuu == z_out.shorinum)
+            if (SHORIKaisuu == z_out.shorinum)
             {
                 if (O_1_ining != O_1_iningTemp && !changeFlag)
                 {
@@ -1297,14 +1297,14 @@ public class MakingGame_Lead : MonoBehaviour
         // once play starts. Otherwise time is frozen and the next batter is allowed at once.
         if (digestFlag)
         {
-            if (!GAME_PLAYBALL)
+            if (!MakingGame.GAME_PLAYBALL)
             {
                 digestcnt = 0;
             }
 
             if (digestonce)
             {
-                if (GAME_PLAYBALL)
+                if (MakingGame.GAME_PLAYBALL)
                 {
                     Time.timeScale = 1f;
                 }
@@ -1321,7 +1321,7 @@ public class MakingGame_Lead : MonoBehaviour
             }
             else
             {
-                skip_one = false;
+                MakingGame.skip_one = false;
                 next_batter = true;
                 Time.timeScale = 0f;
             }
@@ -1329,9 +1329,9 @@ public class MakingGame_Lead : MonoBehaviour
 
         // Fast mode, or a one-time skip, moves straight to the next batter while the game stays
         // paused.
-        if (skip_one || matchSpeedFlag)
+        if (MakingGame.skip_one || MakingGame.matchSpeedFlag)
         {
-            skip_one = false;
+            MakingGame.skip_one = false;
             next_batter = true;
             Time.timeScale = 0f;
         }

@@ -364,6 +364,23 @@ public class MakingOtherMatch : MonoBehaviour {
 			// Cleared before the at-bat and set again after it, so exactly one plate appearance is
 			// resolved per frame.
 			next_batter = false;
+			// Each plate appearance reads the ratings of the batter at the plate, from the side at bat
+			// (com2 in the tops, com in the bottoms), and of the pitcher of the other side.
+			FIRST_COM_1 bat = now_ining.Contains("O") ? com2 : com;
+			FIRST_COM_1 field = now_ining.Contains("O") ? com : com2;
+			int index = Array.IndexOf(new string[] { bat.GetComplay1Name(), bat.GetComplay2Name(), bat.GetComplay3Name(), bat.GetComplay4Name(), bat.GetComplay5Name(), bat.GetComplay6Name(), bat.GetComplay7Name(), bat.GetComplay8Name(), bat.GetComplay9Name() }, play1Name);
+			play1meet = new string[] { bat.Getplay1meet(), bat.Getplay2meet(), bat.Getplay3meet(), bat.Getplay4meet(), bat.Getplay5meet(), bat.Getplay6meet(), bat.Getplay7meet(), bat.Getplay8meet(), bat.Getplay9meet() }[index];
+			play1chouda = new string[] { bat.Getplay1chouda(), bat.Getplay2chouda(), bat.Getplay3chouda(), bat.Getplay4chouda(), bat.Getplay5chouda(), bat.Getplay6chouda(), bat.Getplay7chouda(), bat.Getplay8chouda(), bat.Getplay9chouda() }[index];
+			play1souryoku = new string[] { bat.Getplay1souryoku(), bat.Getplay2souryoku(), bat.Getplay3souryoku(), bat.Getplay4souryoku(), bat.Getplay5souryoku(), bat.Getplay6souryoku(), bat.Getplay7souryoku(), bat.Getplay8souryoku(), bat.Getplay9souryoku() }[index];
+			play1sennkyuu = new string[] { bat.Getplay1sennkyuu(), bat.Getplay2sennkyuu(), bat.Getplay3sennkyuu(), bat.Getplay4sennkyuu(), bat.Getplay5sennkyuu(), bat.Getplay6sennkyuu(), bat.Getplay7sennkyuu(), bat.Getplay8sennkyuu(), bat.Getplay9sennkyuu() }[index];
+			float.TryParse(play1meet,out play1meetfloat);
+			float.TryParse(play1chouda,out play1choudafloat);
+			float.TryParse(play1souryoku,out play1souryokufloat);
+			float.TryParse(play1sennkyuu,out play1sennkyuufloat);
+			float.TryParse(field.Getpitch1kyuusoku(),out pitch1kyuusokufloat);
+			float.TryParse(field.Getpitch1kire(),out pitch1kirefloat);
+			float.TryParse(field.Getpitch1henkakyuu(),out pitch1henkakyuufloat);
+			float.TryParse(field.Getpitch1seikyuu(),out pitch1seikyuufloat);
 
 					//フォアボール算出
 					fourball_keisan = play1sennkyuufloat/(pitch1seikyuufloat)*0.05f*1000;
@@ -1362,29 +1379,29 @@ public class MakingOtherMatch : MonoBehaviour {
 
 
 			//決めた打順が進んでいくよ
-			if (play1Name == PlayerPrefs.GetString("play1Name")) {
-				play1Name = PlayerPrefs.GetString("play2Name");
+			if (play1Name == com2.GetComplay1Name()) {
+				play1Name = com2.GetComplay2Name();
 				
-			} else if(play1Name == PlayerPrefs.GetString("play2Name")) {
+			} else if(play1Name == com2.GetComplay2Name()) {
 				//打者の名前を2番目の人に変更
-				play1Name = PlayerPrefs.GetString("play3Name");
-			} else if(play1Name == PlayerPrefs.GetString("play3Name")) {
-				play1Name = PlayerPrefs.GetString("play4Name");
-			} else if(play1Name == PlayerPrefs.GetString("play4Name")) {
-				play1Name = PlayerPrefs.GetString("play5Name");
-			} else if(play1Name == PlayerPrefs.GetString("play5Name")) {
-				play1Name = PlayerPrefs.GetString("play6Name");
-			} else if(play1Name == PlayerPrefs.GetString("play6Name")) {
-				play1Name = PlayerPrefs.GetString("play7Name");
-			} else if(play1Name == PlayerPrefs.GetString("play7Name")) {
-				play1Name = PlayerPrefs.GetString("play8Name");
-			} else if(play1Name == PlayerPrefs.GetString("play8Name")) {
-				play1Name = PlayerPrefs.GetString("play9Name");
-			} else if(play1Name == PlayerPrefs.GetString("play9Name")) {
-				play1Name = PlayerPrefs.GetString("play1Name");
+				play1Name = com2.GetComplay3Name();
+			} else if(play1Name == com2.GetComplay3Name()) {
+				play1Name = com2.GetComplay4Name();
+			} else if(play1Name == com2.GetComplay4Name()) {
+				play1Name = com2.GetComplay5Name();
+			} else if(play1Name == com2.GetComplay5Name()) {
+				play1Name = com2.GetComplay6Name();
+			} else if(play1Name == com2.GetComplay6Name()) {
+				play1Name = com2.GetComplay7Name();
+			} else if(play1Name == com2.GetComplay7Name()) {
+				play1Name = com2.GetComplay8Name();
+			} else if(play1Name == com2.GetComplay8Name()) {
+				play1Name = com2.GetComplay9Name();
+			} else if(play1Name == com2.GetComplay9Name()) {
+				play1Name = com2.GetComplay1Name();
 			}
 
-			if (play1Name == com.GetComplay1Name()) {
+			else if (play1Name == com.GetComplay1Name()) {
 				play1Name = com.GetComplay2Name();
 				
 			} else if(play1Name == com.GetComplay2Name()) {
@@ -1696,7 +1713,7 @@ public class MakingOtherMatch : MonoBehaviour {
 
 					//prefでの過去戦績記録＋１
 
-					if (sO_1_ining+O_2_ining+O_3_ining+O_4_ining+O_5_ining+O_6_ining+O_7_ining+O_8_ining+O_9_ining > U_1_ining +U_2_ining +U_3_ining +U_4_ining +U_5_ining +U_6_ining +U_7_ining +U_8_ining +U_9_ining) {
+					if (sO_1_ining+O_2_ining+O_3_ining+O_4_ining+O_5_ining+O_6_ining+O_7_ining+O_8_ining+O_9_ining < U_1_ining +U_2_ining +U_3_ining +U_4_ining +U_5_ining +U_6_ining +U_7_ining +U_8_ining +U_9_ining) {
 						if ("A" == PlayerPrefs.GetString("matchPattern"))
 						{
 							// A key that does not exist yet is read as "", which TryParse turns
@@ -1752,7 +1769,7 @@ public class MakingOtherMatch : MonoBehaviour {
 						}
 					}
 						
-					if (sO_1_ining+O_2_ining+O_3_ining+O_4_ining+O_5_ining+O_6_ining+O_7_ining+O_8_ining+O_9_ining < U_1_ining +U_2_ining +U_3_ining +U_4_ining +U_5_ining +U_6_ining +U_7_ining +U_8_ining +U_9_ining) { 
+					if (sO_1_ining+O_2_ining+O_3_ining+O_4_ining+O_5_ining+O_6_ining+O_7_ining+O_8_ining+O_9_ining > U_1_ining +U_2_ining +U_3_ining +U_4_ining +U_5_ining +U_6_ining +U_7_ining +U_8_ining +U_9_ining) { 
 						if ("A" == PlayerPrefs.GetString("matchPattern"))
 						{
 							float.TryParse(PlayerPrefs.GetString("second_Lose"), out second_Lose);

@@ -351,8 +351,8 @@ public class MakingOtherMatch2 : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		// Advances matchPattern A→B→C→D→E→A only once per instance, guarded by nitteionce, after
-		// both this game and MakingOtherMatch report they are over.
-		if (MakingOtherMatch.GAME_SET && nitteionce == false && GameSet_MakingOtherMatch2) {
+		// this game, MakingOtherMatch and MakingGame_Lead report they are over.
+		if (MakingOtherMatch.GAME_SET && nitteionce == false && GameSet_MakingOtherMatch2 && MakingGame_Lead.matchEndFlag) {
 			if (UnityEngine.PlayerPrefs.GetString ("matchPattern") == "A") {
 				UnityEngine.PlayerPrefs.SetString ("matchPattern", "B");
 			} else if (UnityEngine.PlayerPrefs.GetString ("matchPattern") == "B") {
@@ -370,6 +370,23 @@ public class MakingOtherMatch2 : MonoBehaviour {
 		// appearance per frame until gameset stops the loop.
 		if (gameset == false && next_batter==true) {
 				next_batter = false;
+			// Each plate appearance reads the ratings of the batter at the plate, from the side at bat
+			// (com2 in the tops, com in the bottoms), and of the pitcher of the other side.
+			FIRST_COM_1 bat = now_ining.Contains("O") ? com2 : com;
+			FIRST_COM_1 field = now_ining.Contains("O") ? com : com2;
+			int index = Array.IndexOf(new string[] { bat.GetComplay1Name(), bat.GetComplay2Name(), bat.GetComplay3Name(), bat.GetComplay4Name(), bat.GetComplay5Name(), bat.GetComplay6Name(), bat.GetComplay7Name(), bat.GetComplay8Name(), bat.GetComplay9Name() }, play1Name);
+			play1meet = new string[] { bat.Getplay1meet(), bat.Getplay2meet(), bat.Getplay3meet(), bat.Getplay4meet(), bat.Getplay5meet(), bat.Getplay6meet(), bat.Getplay7meet(), bat.Getplay8meet(), bat.Getplay9meet() }[index];
+			play1chouda = new string[] { bat.Getplay1chouda(), bat.Getplay2chouda(), bat.Getplay3chouda(), bat.Getplay4chouda(), bat.Getplay5chouda(), bat.Getplay6chouda(), bat.Getplay7chouda(), bat.Getplay8chouda(), bat.Getplay9chouda() }[index];
+			play1souryoku = new string[] { bat.Getplay1souryoku(), bat.Getplay2souryoku(), bat.Getplay3souryoku(), bat.Getplay4souryoku(), bat.Getplay5souryoku(), bat.Getplay6souryoku(), bat.Getplay7souryoku(), bat.Getplay8souryoku(), bat.Getplay9souryoku() }[index];
+			play1sennkyuu = new string[] { bat.Getplay1sennkyuu(), bat.Getplay2sennkyuu(), bat.Getplay3sennkyuu(), bat.Getplay4sennkyuu(), bat.Getplay5sennkyuu(), bat.Getplay6sennkyuu(), bat.Getplay7sennkyuu(), bat.Getplay8sennkyuu(), bat.Getplay9sennkyuu() }[index];
+			float.TryParse(play1meet,out play1meetfloat);
+			float.TryParse(play1chouda,out play1choudafloat);
+			float.TryParse(play1souryoku,out play1souryokufloat);
+			float.TryParse(play1sennkyuu,out play1sennkyuufloat);
+			float.TryParse(field.Getpitch1kyuusoku(),out pitch1kyuusokufloat);
+			float.TryParse(field.Getpitch1kire(),out pitch1kirefloat);
+			float.TryParse(field.Getpitch1henkakyuu(),out pitch1henkakyuufloat);
+			float.TryParse(field.Getpitch1seikyuu(),out pitch1seikyuufloat);
 
 			//こことゲームタイムAtBat 自分の手番が回ってきたらすぐ判定するか、15秒後にするかで迷う
 			//自分の手番じゃないときは・・・。
@@ -1277,34 +1294,32 @@ public class MakingOtherMatch2 : MonoBehaviour {
 
 
 
-			// Moves play1Name to the next name in the order held in PlayerPrefs, wrapping from 9
-			// to 1. If the name is not in that list it stays unchanged.
-			if (play1Name == PlayerPrefs.GetString ("play1Name")) {
-				play1Name = PlayerPrefs.GetString ("play2Name");
-			} else if (play1Name == PlayerPrefs.GetString ("play2Name")) {
-				play1Name = PlayerPrefs.GetString ("play3Name");
-			} else if (play1Name == PlayerPrefs.GetString ("play3Name")) {
-				play1Name = PlayerPrefs.GetString ("play4Name");
-			} else if (play1Name == PlayerPrefs.GetString ("play4Name")) {
-				play1Name = PlayerPrefs.GetString ("play5Name");
-			} else if (play1Name == PlayerPrefs.GetString ("play5Name")) {
-				play1Name = PlayerPrefs.GetString ("play6Name");
-			} else if (play1Name == PlayerPrefs.GetString ("play6Name")) {
-				play1Name = PlayerPrefs.GetString ("play7Name");
-			} else if (play1Name == PlayerPrefs.GetString ("play7Name")) {
-				play1Name = PlayerPrefs.GetString ("play8Name");
-			} else if (play1Name == PlayerPrefs.GetString ("play8Name")) {
-				play1Name = PlayerPrefs.GetString ("play9Name");
-			} else if (play1Name == PlayerPrefs.GetString ("play9Name")) {
-				play1Name = PlayerPrefs.GetString ("play1Name");
+			// Moves play1Name to the next name in com2's order, wrapping from 9 to 1. If the name
+			// is not in that list it stays unchanged.
+			if (play1Name == com2.GetComplay1Name ()) {
+				play1Name = com2.GetComplay2Name ();
+			} else if (play1Name == com2.GetComplay2Name ()) {
+				play1Name = com2.GetComplay3Name ();
+			} else if (play1Name == com2.GetComplay3Name ()) {
+				play1Name = com2.GetComplay4Name ();
+			} else if (play1Name == com2.GetComplay4Name ()) {
+				play1Name = com2.GetComplay5Name ();
+			} else if (play1Name == com2.GetComplay5Name ()) {
+				play1Name = com2.GetComplay6Name ();
+			} else if (play1Name == com2.GetComplay6Name ()) {
+				play1Name = com2.GetComplay7Name ();
+			} else if (play1Name == com2.GetComplay7Name ()) {
+				play1Name = com2.GetComplay8Name ();
+			} else if (play1Name == com2.GetComplay8Name ()) {
+				play1Name = com2.GetComplay9Name ();
+			} else if (play1Name == com2.GetComplay9Name ()) {
+				play1Name = com2.GetComplay1Name ();
 			}
 
 
 
-			// Runs after the PlayerPrefs chain, so a name moved on there can be moved again here
-			// if it also appears in com's order. Only the name changes here; the rating fields
-			// keep the values loaded in Start.
-			if (play1Name == com.GetComplay1Name ()) {
+			// Runs only when com2's chain did not move the name.
+			else if (play1Name == com.GetComplay1Name ()) {
 				play1Name = com.GetComplay2Name ();
 			} else if (play1Name == com.GetComplay2Name ()) {
 				play1Name = com.GetComplay3Name ();
@@ -1740,7 +1755,7 @@ public class MakingOtherMatch2 : MonoBehaviour {
 
 					
 					
-					if ((sO_1_ining+O_2_ining+O_3_ining+O_4_ining+O_5_ining+O_6_ining+O_7_ining+O_8_ining+O_9_ining)>(U_1_ining+U_2_ining+U_3_ining+U_4_ining+U_5_ining+U_6_ining+U_7_ining+U_8_ining+U_9_ining)) {
+					if ((sO_1_ining+O_2_ining+O_3_ining+O_4_ining+O_5_ining+O_6_ining+O_7_ining+O_8_ining+O_9_ining)<(U_1_ining+U_2_ining+U_3_ining+U_4_ining+U_5_ining+U_6_ining+U_7_ining+U_8_ining+U_9_ining)) {
 						if (UnityEngine.PlayerPrefs.GetString ("matchPattern") == "A") {
 							float.TryParse(UnityEngine.PlayerPrefs.GetString("fourth_Win"),out fourth_Win);
 							fourth_Win++;
@@ -1778,9 +1793,9 @@ public class MakingOtherMatch2 : MonoBehaviour {
 							UnityEngine.PlayerPrefs.SetString("fourth_Lose",fourth_Lose.ToString());
 						}
 					}
-				// Bottom total greater than top total. The win and the loss go the opposite way
+				// Top total greater than bottom total. The win and the loss go the opposite way
 				// for the same pattern.
-				if ((sO_1_ining+O_2_ining+O_3_ining+O_4_ining+O_5_ining+O_6_ining+O_7_ining+O_8_ining+O_9_ining)<(U_1_ining+U_2_ining+U_3_ining+U_4_ining+U_5_ining+U_6_ining+U_7_ining+U_8_ining+U_9_ining)) {
+				if ((sO_1_ining+O_2_ining+O_3_ining+O_4_ining+O_5_ining+O_6_ining+O_7_ining+O_8_ining+O_9_ining)>(U_1_ining+U_2_ining+U_3_ining+U_4_ining+U_5_ining+U_6_ining+U_7_ining+U_8_ining+U_9_ining)) {
 						if (UnityEngine.PlayerPrefs.GetString ("matchPattern") == "A") {
 							float.TryParse(UnityEngine.PlayerPrefs.GetString("fifth_Win"),out fifth_Win);
 							fifth_Win++;
