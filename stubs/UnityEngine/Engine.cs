@@ -333,7 +333,8 @@ namespace UnityEngine
 
 		internal static void Draw(string kind, Rect r, string text)
 		{
-			drawing.Add(new KeyValuePair<string, Rect>(kind + "\t" + text, r));
+			// What a scroll view holds can be scrolled into sight, so it is never off-screen.
+			drawing.Add(new KeyValuePair<string, Rect>(kind + "\t" + text + (GUI.Scrolling ? "\tscrolled" : ""), r));
 		}
 
 		internal static bool TakePress(Rect r, string caption, bool exact)
@@ -372,7 +373,7 @@ namespace UnityEngine
 				Rect r = d.Value;
 				string[] parts = d.Key.Split('\t');
 				string text = parts[1].Replace("\r", "").Trim().Replace("\n", " / ");
-				if (text == "" || r.x >= Screen.width || r.y >= Screen.height || r.x + r.width <= 0 || r.y + r.height <= 0) continue;
+				if (text == "" || parts.Length < 3 && r.x >= Screen.width || r.y >= Screen.height || r.x + r.width <= 0 || r.y + r.height <= 0) continue;
 				if (parts[0] == "button") text = "(" + text + ")";
 				else if (parts[0] == "picture") text = "[" + text + "]";
 				else if (parts[0] == "field") text = "{" + text + "}";

@@ -103,6 +103,8 @@ namespace UnityEngine
 			if (scrollOffsets.Count > 0) scrollOffsets.Pop();
 		}
 
+		internal static bool Scrolling { get { return scrollOffsets.Count > 0; } }
+
 		internal static void NewFrame()
 		{
 			scrollOffsets.Clear();
