@@ -373,7 +373,7 @@ namespace UnityEngine
 				Rect r = d.Value;
 				string[] parts = d.Key.Split('\t');
 				string text = parts[1].Replace("\r", "").Trim().Replace("\n", " / ");
-				if (text == "" || parts.Length < 3 && r.x >= Screen.width || r.y >= Screen.height || r.x + r.width <= 0 || r.y + r.height <= 0) continue;
+				if (text == "" || parts.Length < 3 && (r.x >= Screen.width || r.y >= Screen.height || r.x + r.width <= 0 || r.y + r.height <= 0)) continue;
 				if (parts[0] == "button") text = "(" + text + ")";
 				else if (parts[0] == "picture") text = "[" + text + "]";
 				else if (parts[0] == "field") text = "{" + text + "}";
