@@ -102,8 +102,6 @@ public static class Scenes
 		return table.TryGetValue(name, out build) ? build : null;
 	}
 
-	public static IEnumerable<string> Names { get { return table.Keys; } }
-
 	static Type Script(string name)
 	{
 		return typeof(START).Assembly.GetType(name);

@@ -112,9 +112,8 @@ public class Session
 	{
 		for (int i = 0; i < count; i++)
 		{
-			string before = Application.loadedLevelName;
 			Engine.Frame();
-			if (Application.loadedLevelName != before || Engine.Reloaded)
+			if (Engine.Reloaded)
 			{
 				output.WriteLine("== " + Application.loadedLevelName);
 				shown = "";

@@ -19,8 +19,6 @@ namespace UnityEngine
 		public static readonly List<string> Sounds = new List<string>();
 		public static readonly List<string> Logs = new List<string>();
 		public static readonly List<Exception> Errors = new List<Exception>();
-		public static List<KeyValuePair<string, Rect>> Drawn = new List<KeyValuePair<string, Rect>>();
-		public static int FrameCount;
 		// The press that found no button in the last frame, and whether that frame loaded a scene.
 		public static string MissedPress;
 		public static bool Reloaded;
@@ -30,7 +28,8 @@ namespace UnityEngine
 		static readonly List<MonoBehaviour> toAwake = new List<MonoBehaviour>();
 		static readonly List<Coroutine> coroutines = new List<Coroutine>();
 		static readonly Dictionary<string, MethodInfo> methods = new Dictionary<string, MethodInfo>();
-		static List<KeyValuePair<string, Rect>> drawing = new List<KeyValuePair<string, Rect>>();
+		// What OnGUI drew in the last frame, and in the frame under way.
+		static List<Drawing> drawn = new List<Drawing>(), drawing = new List<Drawing>();
 		static readonly Queue<string> typed = new Queue<string>();
 		static string press;
 		static bool pressTaken, clickTaken;
@@ -49,13 +48,12 @@ namespace UnityEngine
 			Sounds.Clear();
 			Logs.Clear();
 			Errors.Clear();
-			Drawn.Clear();
+			drawn.Clear();
 			drawing.Clear();
 			typed.Clear();
 			press = null;
 			click = null;
 			pendingLevel = null;
-			FrameCount = 0;
 			Time.scale = 1;
 			Time.now = Time.delta = Time.real = 0;
 			Input.clicked = false;
@@ -257,7 +255,6 @@ namespace UnityEngine
 		// One frame: physics, Start, Update, coroutines, OnGUI, then a pending scene load.
 		public static void Frame()
 		{
-			FrameCount++;
 			Time.real += Step;
 			Time.delta = Step * Time.scale;
 			Time.now += Time.delta;
@@ -281,11 +278,11 @@ namespace UnityEngine
 				if (m.started) Invoke(m, "Update");
 			foreach (Coroutine c in coroutines.ToArray())
 				if (!c.owner.destroyed && Time.now >= c.resumeAt && !Advance(c)) coroutines.Remove(c);
-			drawing = new List<KeyValuePair<string, Rect>>();
+			drawing = new List<Drawing>();
 			GUI.NewFrame();
 			foreach (MonoBehaviour m in Behaviours())
 				if (m.started) Invoke(m, "OnGUI");
-			Drawn = drawing;
+			drawn = drawing;
 			MissedPress = press != null && !pressTaken ? press : null;
 			Reloaded = pendingLevel != null;
 			press = null;
@@ -317,10 +314,10 @@ namespace UnityEngine
 		{
 			press = text;
 			Vector3 at = new Vector3(Screen.width / 2f, Screen.height / 2f, 0);
-			foreach (KeyValuePair<string, Rect> d in Drawn)
-				if (d.Key.StartsWith("button\t") && d.Key.Substring(7).Contains(text))
+			foreach (Drawing d in drawn)
+				if (d.kind == "button" && d.text.Contains(text))
 				{
-					at = new Vector3(d.Value.x + d.Value.width / 2, Screen.height - (d.Value.y + d.Value.height / 2), 0);
+					at = new Vector3(d.rect.x + d.rect.width / 2, Screen.height - (d.rect.y + d.rect.height / 2), 0);
 					break;
 				}
 			click = at;
@@ -333,8 +330,7 @@ namespace UnityEngine
 
 		internal static void Draw(string kind, Rect r, string text)
 		{
-			// What a scroll view holds can be scrolled into sight, so it is never off-screen.
-			drawing.Add(new KeyValuePair<string, Rect>(kind + "\t" + text + (GUI.Scrolling ? "\tscrolled" : ""), r));
+			drawing.Add(new Drawing { kind = kind, rect = r, text = text ?? "", scrolled = GUI.Scrolling });
 		}
 
 		internal static bool TakePress(Rect r, string caption, bool exact)
@@ -368,18 +364,25 @@ namespace UnityEngine
 					GUIText text = c as GUIText;
 					if (text != null && text.enabled && !string.IsNullOrEmpty(text.text)) lines.Add(text.text);
 				}
-			foreach (KeyValuePair<string, Rect> d in Drawn)
+			foreach (Drawing d in drawn)
 			{
-				Rect r = d.Value;
-				string[] parts = d.Key.Split('\t');
-				string text = parts[1].Replace("\r", "").Trim().Replace("\n", " / ");
-				if (text == "" || parts.Length < 3 && (r.x >= Screen.width || r.y >= Screen.height || r.x + r.width <= 0 || r.y + r.height <= 0)) continue;
-				if (parts[0] == "button") text = "(" + text + ")";
-				else if (parts[0] == "picture") text = "[" + text + "]";
-				else if (parts[0] == "field") text = "{" + text + "}";
+				Rect r = d.rect;
+				string text = d.text.Replace("\r", "").Trim().Replace("\n", " / ");
+				// What a scroll view holds can be scrolled into sight, so it is never off-screen.
+				if (text == "" || !d.scrolled && (r.x >= Screen.width || r.y >= Screen.height || r.x + r.width <= 0 || r.y + r.height <= 0)) continue;
+				if (d.kind == "button") text = "(" + text + ")";
+				else if (d.kind == "picture") text = "[" + text + "]";
+				else if (d.kind == "field") text = "{" + text + "}";
 				lines.Add(text);
 			}
 			return lines;
+		}
+
+		class Drawing
+		{
+			internal string kind, text;
+			internal Rect rect;
+			internal bool scrolled;
 		}
 	}
 }
