@@ -75,7 +75,7 @@ public class EventTestsA
 	[Fact]
 	public void NeighbourhoodChiefWaitsForAReplyAndEndsAtSeven()
 	{
-		Play play = new Play("I7matinohito", "PNameF", "山田", "money", "5000");
+		Play play = new Play("I7matinohito", "PNameF", Play.Base64("山田"), "money", "5000");
 		Assert.Contains("山田さん、こんにちは！", play.Shown);
 		play.Run(Clicks(9));
 		Assert.Equal("I7matinohito", play.Scene);
@@ -112,7 +112,7 @@ public class EventTestsA
 	[Fact]
 	public void PopularPlayerGoodsChoiceEndsAtSeven()
 	{
-		Play play = new Play("I10ninnkinosenshu", "play1Name", "佐藤", "play3Name", "佐藤", "play5Name", "佐藤");
+		Play play = new Play("I10ninnkinosenshu", "play1Name", Play.Base64("佐藤"), "play3Name", Play.Base64("佐藤"), "play5Name", Play.Base64("佐藤"));
 		Assert.Contains("佐藤さんってすっごい素敵よね！", play.Shown);
 		play.Run(Clicks(9));
 		play.Run("press どう", "click", "click", "click", "click");

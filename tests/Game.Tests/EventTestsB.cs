@@ -6,7 +6,7 @@ public class EventTestsB
 {
 	static Play Start(string scene, params string[] save)
 	{
-		string[] common = { "nennsuu", "1", "tuki", "5", "money", "1000", "play1Name", "山田", "play2Name", "田中", "play3Name", "佐藤", "play5Name", "鈴木", "PTeamName", "育星" };
+		string[] common = { "nennsuu", "1", "tuki", "5", "money", "1000", "play1Name", Play.Base64("山田"), "play2Name", Play.Base64("田中"), "play3Name", Play.Base64("佐藤"), "play5Name", Play.Base64("鈴木"), "PTeamName", "育星" };
 		return new Play(scene, save.Length > 0 ? save : common);
 	}
 
@@ -62,7 +62,7 @@ public class EventTestsB
 	[Fact]
 	public void GraduationNamesTheThirdYearsAndHalvesMoney()
 	{
-		Play play = Start("I18Sotugyou", "money", "1001", "play1Name", "山田", "play1yobi1", "3", "play2Name", "田中", "play2yobi1", "2");
+		Play play = Start("I18Sotugyou", "money", "1001", "play1Name", Play.Base64("山田"), "play1yobi1", "3", "play2Name", Play.Base64("田中"), "play2yobi1", "2");
 		string shown = play.Run("click", "click", "click", "click", "click", "click", "click", "click", "click", "click", "click");
 		Assert.Contains("山田は八百屋になりました。", shown);
 		Assert.DoesNotContain("田中は", shown);

@@ -38,4 +38,6 @@ public sealed class Play
 	public string Shown { get { return output.ToString(); } }
 	public string Scene { get { return Application.loadedLevelName; } }
 	public static string Pref(string key) { return PlayerPrefs.GetString(key); }
+	// A name as the game saves it: Base64 of its UTF-16 bytes.
+	public static string Base64(string name) { return System.Convert.ToBase64String(System.Text.Encoding.Unicode.GetBytes(name)); }
 }

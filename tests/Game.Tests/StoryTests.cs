@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Text;
 using UnityEngine;
 using Xunit;
 
@@ -91,26 +90,21 @@ public class StoryTests
 		Assert.False(Main_story_BatterStory_BAD.gameoverFlag);
 	}
 
-	static string Base64(string name)
-	{
-		return Convert.ToBase64String(Encoding.Unicode.GetBytes(name));
-	}
-
 	[Fact]
 	public void Mainstory1AprilCastsTheTeamAndSavesIt()
 	{
-		Play play = new Play("Mainstory1", "nennsuu", "1", "tuki", "4", "play1Name", "佐藤", "play2Name", "山田");
+		Play play = new Play("Mainstory1", "nennsuu", "1", "tuki", "4", "play1Name", Play.Base64("佐藤"), "play2Name", Play.Base64("山田"));
 		Assert.Contains("山田", play.Shown);
 		play.Run(Clicks(11));
 		Assert.Equal("MenuPage", play.Scene);
 		Assert.Equal("kidoku", Play.Pref("M1_1"));
-		Assert.Equal(Base64("山田"), Play.Pref("mainstory1Shujinkou"));
+		Assert.Equal(Play.Base64("山田"), Play.Pref("mainstory1Shujinkou"));
 	}
 
 	[Fact]
 	public void Mainstory2PlaysTheMonthWithTheSavedCast()
 	{
-		Play play = new Play("Mainstory2", "tuki", "5", "mainstory1Shujinkou", Base64("山田"));
+		Play play = new Play("Mainstory2", "tuki", "5", "mainstory1Shujinkou", Play.Base64("山田"));
 		play.Run(Clicks(9));
 		Assert.Contains("山田", play.Shown);
 		Assert.Equal("MenuPage", play.Scene);
@@ -120,7 +114,7 @@ public class StoryTests
 	[Fact]
 	public void Mainstory3PlaysTheMonthWithTheSavedCast()
 	{
-		Play play = new Play("Mainstory3", "tuki", "6", "mainstory1Shujinkou", Base64("山田"));
+		Play play = new Play("Mainstory3", "tuki", "6", "mainstory1Shujinkou", Play.Base64("山田"));
 		play.Run(Clicks(4));
 		Assert.Contains("山田", play.Shown);
 		Assert.Equal("MenuPage", play.Scene);
@@ -139,9 +133,11 @@ public class StoryTests
 	{
 		Play play = Opening();
 		Assert.Contains("山田太郎君ですか", play.Shown);
-		Assert.Equal(Base64("山田"), Play.Pref("PNameF"));
-		Assert.Equal(Base64("太郎"), Play.Pref("PNameS"));
+		Assert.Equal(Play.Base64("山田"), Play.Pref("PNameF"));
+		Assert.Equal(Play.Base64("太郎"), Play.Pref("PNameS"));
 		Assert.Equal("500", Play.Pref("money"));
+		Application.LoadLevel("I7matinohito");
+		Assert.Contains("山田さん、こんにちは！", play.Run("wait 0.1"));
 	}
 
 	[Fact]
