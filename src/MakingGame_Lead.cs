@@ -250,7 +250,8 @@ public class MakingGame_Lead : MonoBehaviour
         MakingGame.GAMETIMER = 0f;
         // Offsetting by 0.01 keeps the stored time strictly behind Time.time from the first frame.
         MakingGame.GAMETIMER_TEMP = Time.time - 0.01f;
-        matchSpeedFlag = false;
+        // Nothing on Leag starts a replay's play, so the game runs in fast mode.
+        MakingGame.matchSpeedFlag = true;
         matchEndFlag = false;
 
         MakingOtherMatch.GAME_SET = false;

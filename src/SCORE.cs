@@ -75,6 +75,17 @@ public class SCORE : MonoBehaviour {
         base6 = new Rect(Screen.width - 750f * resizeWidth, 130f * resizeHeight, 100f * resizeWidth, 100f * resizeHeight);
         base7 = new Rect(Screen.width - 750f * resizeWidth, 160f * resizeHeight, 100f * resizeWidth, 100f * resizeHeight);
         base8 = new Rect(Screen.width - 750f * resizeWidth, 190f * resizeHeight, 100f * resizeWidth, 100f * resizeHeight);
+
+        // Once the hero's game has ended, its top and bottom halves by inning, each with its total.
+        if (MakingGame_Lead.matchEndFlag)
+        {
+            result = "|" + MakingGame_Lead.sO_1_ining + "|" + MakingGame_Lead.O_2_ining + "|" + MakingGame_Lead.O_3_ining + "|" + MakingGame_Lead.O_4_ining + "|" + MakingGame_Lead.O_5_ining + "|" +
+                     MakingGame_Lead.O_6_ining + "|" + MakingGame_Lead.O_7_ining + "|" + MakingGame_Lead.O_8_ining + "|" + MakingGame_Lead.O_9_ining + "|" +
+                     (MakingGame_Lead.sO_1_ining + MakingGame_Lead.O_2_ining + MakingGame_Lead.O_3_ining + MakingGame_Lead.O_4_ining + MakingGame_Lead.O_5_ining + MakingGame_Lead.O_6_ining + MakingGame_Lead.O_7_ining + MakingGame_Lead.O_8_ining + MakingGame_Lead.O_9_ining);
+            result2 = "|" + MakingGame_Lead.U_1_ining + "|" + MakingGame_Lead.U_2_ining + "|" + MakingGame_Lead.U_3_ining + "|" + MakingGame_Lead.U_4_ining + "|" + MakingGame_Lead.U_5_ining + "|" +
+                      MakingGame_Lead.U_6_ining + "|" + MakingGame_Lead.U_7_ining + "|" + MakingGame_Lead.U_8_ining + "|" + MakingGame_Lead.U_9_ining + "|" +
+                      (MakingGame_Lead.U_1_ining + MakingGame_Lead.U_2_ining + MakingGame_Lead.U_3_ining + MakingGame_Lead.U_4_ining + MakingGame_Lead.U_5_ining + MakingGame_Lead.U_6_ining + MakingGame_Lead.U_7_ining + MakingGame_Lead.U_8_ining + MakingGame_Lead.U_9_ining);
+        }
 	}
 
     /// <summary>
@@ -84,7 +95,7 @@ public class SCORE : MonoBehaviour {
     void OnGUI()
     {
         GUI.Label(base0, PlayerDataLoad.leagName + " リーグ" + PlayerPrefs.GetString("matchPattern") + "日程", style);
-        GUI.Label(base5, PlayerDataLoad.PTeamName + "　VS　" + MakingGame.com.ComTeam1Name, style);
+        GUI.Label(base5, PlayerDataLoad.PTeamName + "　VS　" + MakingGame_Lead.com.ComTeam1Name, style);
 
         // The column header has nine inning cells plus a total. The result and result2 rows below
         // are expected to line up with it in the same style.

@@ -47,6 +47,27 @@ public class LeagueTests
 			Assert.Equal(1, Tally(team + "_Win") + Tally(team + "_Draw") + Tally(team + "_Lose"));
 	}
 
+	// A lead-off slugger scores on the first plate appearance, which Lead marks for a replay that Leag cannot play.
+	[Fact]
+	public void DayEndsWhenTheFirstPlateAppearanceScores()
+	{
+		Play play = League(Day.Concat(new[] { "play1meet", "800", "play1chouda", "283" }).ToArray(), "wait 40");
+		Assert.Equal("B", Play.Pref("matchPattern"));
+		Assert.Equal(1, Tally("p_Win") + Tally("p_Draw") + Tally("p_Lose"));
+		Assert.Contains("リーグB日程", play.Shown);
+	}
+
+	[Fact]
+	public void ScoreShowsTheOpponentAndTheLineScore()
+	{
+		Play play = League(Day);
+		Assert.Contains("VS　" + MakingGame_Lead.com.ComTeam1Name, play.Shown);
+		string[] rows = play.Shown.Split('\n').Select(line => line.Trim()).Where(line => line.StartsWith("|") && !line.StartsWith("|1|2|")).ToArray();
+		Assert.Equal(2, rows.Length);
+		Assert.Equal(Tally("p_Win"), Total(rows[0]) > Total(rows[1]) ? 1 : 0);
+		Assert.Equal(Tally("p_Lose"), Total(rows[0]) < Total(rows[1]) ? 1 : 0);
+	}
+
 	[Fact]
 	public void NextDayPlaysNextPattern()
 	{
