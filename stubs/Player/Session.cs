@@ -108,9 +108,11 @@ public class Session
 		return true;
 	}
 
+	// Runs the frames, then on while the last one loaded a scene (one may load the next at once) until the scene
+	// that stays has drawn its first frame; a second of frames at most.
 	void Frames(int count)
 	{
-		for (int i = 0; i < count; i++)
+		for (int i = 0; i < count || Engine.Reloaded && i < count + 60; i++)
 		{
 			Engine.Frame();
 			if (Engine.Reloaded)

@@ -21,6 +21,18 @@ public class WeekLoopTests
 		Assert.Empty(Engine.Errors);
 	}
 
+	// Leag and I19sinkouOnly load the next scene at once: a press is followed to the next week's MenuPage, where the next press is taken.
+	[Fact]
+	public void ASecondTrainingIsTakenOnTheNextWeeksMenuPage()
+	{
+		Play play = new Play("MenuPage", "nennsuu", "2", "tuki", "5", "nittei48", "3", "I20akeome", "already");
+		Assert.Contains("== I19sinkouOnly\n== MenuPage\n", play.Run("press meet"));
+		Assert.Contains("2年　5月　4週", play.Shown);
+		Assert.DoesNotContain("no button", play.Run("press kintore"));
+		Assert.Equal("power", Play.Pref("renshuu"));
+		Assert.Equal("5", Play.Pref("nittei48"));
+	}
+
 	[Fact]
 	public void MatchDayGoesFromMenuPageThroughLeagToTheStory()
 	{
@@ -42,7 +54,7 @@ public class WeekLoopTests
 	public void LeagWithoutAnEventGoesOnToI19sinkouOnly()
 	{
 		Play play = new Play("Leag", "nennsuu", "2", "tuki", "5", "nittei48", "3", "pass", "AFTER3");
-		Assert.Equal("I19sinkouOnly", play.Scene);
+		Assert.Contains("== Leag\n== I19sinkouOnly\n", play.Shown);
 		Assert.Equal("AFTER3", Play.Pref("pass"));
 		Assert.Empty(Engine.Errors);
 	}
@@ -59,8 +71,8 @@ public class WeekLoopTests
 		Assert.InRange(gain, 1, 3);
 		Assert.Equal((5 + gain).ToString(), Play.Pref("shujinkouGakkouryoku"));
 		Assert.Equal("0", Play.Pref("UPshujinkouKouda"));
-		Assert.Equal("sinkou", Play.Pref("sinkou"));
-		Assert.Contains("2年　5月　4週", play.Run("wait 0.1"));
+		Assert.Equal("sinkou", GameObject.Find("IventCont").transform.GetComponent<IventCont>().sinkou);
+		Assert.Contains("2年　5月　4週", play.Shown);
 	}
 
 	// The January after December's last week is year 3, where BEFORE11's match day lies.
