@@ -140,7 +140,8 @@ public static class Scenes
 	static void Needs(GameObject go, string script)
 	{
 		if (script.EndsWith("GuiCont") || GuiTextureUsers.Contains(script)) Engine.Add<GUITexture>(go);
-		if (AudioUsers.Contains(script)) Engine.Add<AudioSource>(go);
+		// The music's sources loop, as in the scenes (soundMenuBGM turns it off for the ending).
+		if (AudioUsers.Contains(script)) Engine.Add<AudioSource>(go).loop = script.EndsWith("BGM");
 		if (RendererUsers.Contains(script)) Engine.Add<Renderer>(go);
 		if (script == "gui" || script == "tensuu") Engine.Add<GUIText>(go);
 		if (script.StartsWith("M_Camera") || script == "z_Camera_draft_select") Engine.Add<Camera>(go);

@@ -138,15 +138,18 @@ namespace UnityEngine
 	public sealed class AudioSource : Behaviour
 	{
 		bool playing;
+		float startedAt;
 
 		public AudioClip clip { get; set; }
 		public float volume { get; set; } = 1;
 		public bool loop { get; set; }
-		public bool isPlaying { get { return playing; } }
+		// The clips are blank, without length: one that does not loop has ended once the frame it started in has passed.
+		public bool isPlaying { get { return playing && (loop || Time.realtimeSinceStartup == startedAt); } }
 
 		public void Play()
 		{
 			playing = clip != null;
+			startedAt = Time.realtimeSinceStartup;
 			if (playing) Engine.Sounds.Add(clip.name);
 		}
 

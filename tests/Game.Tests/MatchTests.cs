@@ -49,4 +49,17 @@ public class MatchTests
 		Assert.Contains("1打数　0安打", play.Shown);
 		Assert.Equal("BAD7", Play.Pref("pass"));
 	}
+
+	// Each call waits for the one before to end, so after the pitch's calls the hit's or the strikeout's sounds, then the game set's five.
+	[Fact]
+	public void AHitAndAStrikeoutAreCalled()
+	{
+		Play play = new Play("Makingmatch", "pass", "AFTER7", "shujinkouKouda", "100", "shujinkouPower", "220");
+		Bat(play, 1, true);
+		Assert.Matches("♪ u_(hit_dotira|homerun_riner)\n", play.Shown);
+		play = new Play("Makingmatch", "pass", "AFTER7", "shujinkouKouda", "100", "shujinkouPower", "220");
+		Bat(play, 1, false);
+		Assert.Contains("♪ u_sansin", play.Shown);
+		Assert.Contains("♪ G8", play.Shown);
+	}
 }
