@@ -1178,13 +1178,12 @@ public partial class PlayerDataLoad : MonoBehaviour
 
     /// <summary>
     /// Loads the statics that other scripts read from the PlayerPrefs keys of the same names.
-    /// The hero's and the roster's names are saved as Base64 of their UTF-16 bytes and are
-    /// decoded here, so readers get plain text.
+    /// The hero's and the roster's names are decoded, so readers get plain text.
     /// </summary>
     void Start()
     {
-        PNameF = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("PNameF")));
-        PNameS = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("PNameS")));
+        PNameF = LoadName("PNameF");
+        PNameS = LoadName("PNameS");
         PTeamName = PlayerPrefs.GetString("PTeamName");
         RTeamName = PlayerPrefs.GetString("RTeamName");
         leagName = PlayerPrefs.GetString("leagName");
@@ -1211,46 +1210,52 @@ public partial class PlayerDataLoad : MonoBehaviour
         fifth_Win = PlayerPrefs.GetString("fifth_Win");
         fifth_Draw = PlayerPrefs.GetString("fifth_Draw");
         fifth_Lose = PlayerPrefs.GetString("fifth_Lose");
-        play1Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play1Name")));
+        play1Name = LoadName("play1Name");
         play1yobi1 = PlayerPrefs.GetString("play1yobi1");
-        play2Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play2Name")));
+        play2Name = LoadName("play2Name");
         play2yobi1 = PlayerPrefs.GetString("play2yobi1");
-        play3Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play3Name")));
+        play3Name = LoadName("play3Name");
         play3yobi1 = PlayerPrefs.GetString("play3yobi1");
-        play4Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play4Name")));
+        play4Name = LoadName("play4Name");
         play4yobi1 = PlayerPrefs.GetString("play4yobi1");
-        play5Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play5Name")));
+        play5Name = LoadName("play5Name");
         play5yobi1 = PlayerPrefs.GetString("play5yobi1");
-        play6Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play6Name")));
+        play6Name = LoadName("play6Name");
         play6yobi1 = PlayerPrefs.GetString("play6yobi1");
-        play7Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play7Name")));
+        play7Name = LoadName("play7Name");
         play7yobi1 = PlayerPrefs.GetString("play7yobi1");
-        play8Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play8Name")));
+        play8Name = LoadName("play8Name");
         play8yobi1 = PlayerPrefs.GetString("play8yobi1");
-        play9Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play9Name")));
+        play9Name = LoadName("play9Name");
         play9yobi1 = PlayerPrefs.GetString("play9yobi1");
-        play10Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play10Name")));
+        play10Name = LoadName("play10Name");
         play10yobi1 = PlayerPrefs.GetString("play10yobi1");
-        play11Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play11Name")));
+        play11Name = LoadName("play11Name");
         play11yobi1 = PlayerPrefs.GetString("play11yobi1");
-        play12Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play12Name")));
+        play12Name = LoadName("play12Name");
         play12yobi1 = PlayerPrefs.GetString("play12yobi1");
-        play13Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play13Name")));
+        play13Name = LoadName("play13Name");
         play13yobi1 = PlayerPrefs.GetString("play13yobi1");
-        play14Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play14Name")));
+        play14Name = LoadName("play14Name");
         play14yobi1 = PlayerPrefs.GetString("play14yobi1");
-        play15Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play15Name")));
+        play15Name = LoadName("play15Name");
         play15yobi1 = PlayerPrefs.GetString("play15yobi1");
-        play16Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play16Name")));
+        play16Name = LoadName("play16Name");
         play16yobi1 = PlayerPrefs.GetString("play16yobi1");
-        play17Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play17Name")));
+        play17Name = LoadName("play17Name");
         play17yobi1 = PlayerPrefs.GetString("play17yobi1");
-        play18Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play18Name")));
+        play18Name = LoadName("play18Name");
         play18yobi1 = PlayerPrefs.GetString("play18yobi1");
-        play19Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play19Name")));
+        play19Name = LoadName("play19Name");
         play19yobi1 = PlayerPrefs.GetString("play19yobi1");
-        play20Name = System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString("play20Name")));
+        play20Name = LoadName("play20Name");
         play20yobi1 = PlayerPrefs.GetString("play20yobi1");
         pitch1Name = PlayerPrefs.GetString("pitch1Name");
+    }
+
+    // A name saved as Base64 of its UTF-16 bytes, decoded. A missing key reads "" and gives "".
+    static string LoadName(string key)
+    {
+        return System.Text.Encoding.Unicode.GetString(System.Convert.FromBase64String(PlayerPrefs.GetString(key)));
     }
 }

@@ -76,8 +76,9 @@ public class SCORE : MonoBehaviour {
         base7 = new Rect(Screen.width - 750f * resizeWidth, 160f * resizeHeight, 100f * resizeWidth, 100f * resizeHeight);
         base8 = new Rect(Screen.width - 750f * resizeWidth, 190f * resizeHeight, 100f * resizeWidth, 100f * resizeHeight);
 
-        // Once the hero's game has ended, its top and bottom halves by inning, each with its total.
-        if (MakingGame_Lead.matchEndFlag)
+        // Once the hero's game has ended, its top and bottom halves by inning, each with its total;
+        // the innings no longer change, so the rows are built once.
+        if (MakingGame_Lead.matchEndFlag && result == null)
         {
             result = "|" + MakingGame_Lead.sO_1_ining + "|" + MakingGame_Lead.O_2_ining + "|" + MakingGame_Lead.O_3_ining + "|" + MakingGame_Lead.O_4_ining + "|" + MakingGame_Lead.O_5_ining + "|" +
                      MakingGame_Lead.O_6_ining + "|" + MakingGame_Lead.O_7_ining + "|" + MakingGame_Lead.O_8_ining + "|" + MakingGame_Lead.O_9_ining + "|" +
