@@ -6,6 +6,8 @@ public class TitleTests
 	[Fact]
 	public void OpeningClickLoadsStartPage()
 	{
+		// The music follows the story's state, a static that an earlier test may have left at the ending.
+		Main_story_BatterStory_AFTER.soundstop = "";
 		Play play = new Play("Opening");
 		Assert.Contains("[touch start]", play.Shown);
 		play.Run("click");
