@@ -141,9 +141,13 @@ public class I17TakarakujiRusult : MonoBehaviour
 			}
 			if(takarakuji=="true"){
 				if(messege_cnt==2){
-					// The prize is added into the text only; the loaded money value is not changed
-					// here.
+					// The prize is shown in the text and added once to the loaded money, which is saved.
 					message=plusmoney+"ペリチョ当たりました！！\n\n";
+					if(!once){
+						once=true;
+						money+=plusmoney;
+						PlayerPrefs.SetString("money",money.ToString());
+					}
 				}
 				if(messege_cnt==3){
 					message="…すごいですね！おめでとうございます！！\n\n";
