@@ -730,7 +730,7 @@ public class I18Sotugyou : MonoBehaviour {
 				once = true;
 			}
 			
-			if(messege_cnt == 8){
+			if(messege_cnt == 8 && sotugyouFlag7 == true){
 				character = "秘書";		
 				message = sotugyouName7 + "は" + sotugyouShinro7 + "になりました。\u3000\u3000\u3000\u3000\u3000\u3000\u3000\u3000\u3000\u3000";
 				once = true;
