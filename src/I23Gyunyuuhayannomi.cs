@@ -188,6 +188,9 @@ if(Input.GetKeyUp(KeyCode.Mouse0) || tch.phase == TouchPhase.Ended){
 		if(messege_cnt==4)
 		{
 			message = "分かりました！\nでは、がんばっていきましょう！\n";
+			minusmoney = 500;
+			money -= minusmoney;
+			PlayerPrefs.SetString("money", money.ToString());
 		}
 		if(messege_cnt==5)
 		{
@@ -210,6 +213,9 @@ if(Input.GetKeyUp(KeyCode.Mouse0) || tch.phase == TouchPhase.Ended){
 		if(messege_cnt==9)
 		{
 			message = "……賞金1090ペリチョもらった！！\n\n";
+			plusmoney = 1090;
+			money += plusmoney;
+			PlayerPrefs.SetString("money", money.ToString());
 		}	
 	}else{
 				if(messege_cnt==8)
