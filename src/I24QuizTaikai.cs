@@ -225,6 +225,9 @@ public class I24QuizTaikai : MonoBehaviour {
 					if(I8result == "safe"){
 						if(messege_cnt == 4){
 						message = "分かりました！\nでは、がんばっていきましょう！\n";
+						minusmoney = 500;
+						money -= minusmoney;
+						PlayerPrefs.SetString("money", money.ToString());
 						}
 						if(messege_cnt == 5){
 						message = "ファイト！！！！！！！！\n\n";
@@ -232,7 +235,7 @@ public class I24QuizTaikai : MonoBehaviour {
 						if(messege_cnt == 6){
 						message = "…問題\n\n";
 						}
-					if(messege_cnt == 8){
+					if(messege_cnt == 7 || messege_cnt == 8){
 						message = QA + "\n";
 						}
 						
@@ -250,6 +253,9 @@ public class I24QuizTaikai : MonoBehaviour {
 						}
 						if(messege_cnt == 12){
 						message = "1000ペリチョもらった！！\n\n";
+						plusmoney = 1000;
+						money += plusmoney;
+						PlayerPrefs.SetString("money", money.ToString());
 						}
 						}else{
 						if(messege_cnt == 9){
