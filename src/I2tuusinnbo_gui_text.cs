@@ -152,6 +152,8 @@ public class I2tuusinnbo_gui_text : MonoBehaviour
 
 		once = false;
 
+		sougouPoint = 0;
+
 		// If the saved value is missing or not a number, TryParse leaves money at 0.
 		Int32.TryParse (PlayerPrefs.GetString ("money"), out money);
 
