@@ -30,8 +30,8 @@ public class I3sponser_gui_text : MonoBehaviour
     static public int mituhisi_money = 8000;
     static public string mituhisi_name = "蜜皮脂商会";
     /// <summary>
-    /// Staged sponsor payment. It is static and never reset here, so a value staged earlier in the
-    /// session carries into a later visit and is added on confirm even if no button is pressed.
+    /// Staged sponsor payment. It is static, so Start clears it on each visit and confirm adds only
+    /// an amount staged during the current visit.
     /// </summary>
     static public int plusmoney = 0;
 
@@ -160,6 +160,7 @@ public class I3sponser_gui_text : MonoBehaviour
         // Funds are stored as a string under "money"; if the key is missing or not an integer,
         // TryParse leaves money at 0, so the sponsor payment is added to zero.
         int.TryParse(PlayerPrefs.GetString("money"), out money);
+        plusmoney = 0;
 
 
 
@@ -383,7 +384,7 @@ public class I3sponser_gui_text : MonoBehaviour
             
 
             // Repeated confirms within one frame are impossible because the scene loads right
-            // after, but each visit to this screen adds the staged amount again.
+            // after, and Start clears the staged amount on each visit to this screen.
             money += plusmoney;
 
             // Saved as text to match how Start reads it back; "activecolor" is stored so other
