@@ -285,7 +285,7 @@ public class I5kanntoku_gui_text : MonoBehaviour {
 		// The cost of the current pick is parsed here in Update, not when a card is clicked.
 		// Update runs before OnGUI, so the confirm check lags the click by one frame. A cost that
 		// fails to parse becomes 0.
-		int.TryParse(kanntokucost0, out minusmoney);
+		int.TryParse(activecolor == "0" ? "0" : kanntokucost0, out minusmoney);
 	}
 	
 	void	OnGUI (){
