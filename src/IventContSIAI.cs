@@ -99,10 +99,13 @@ else if(nennsuu == "3" && tuki == "3" && nittei48 == "1" && BEFORE13 == ""){
 PlayerPrefs.SetString("pass", "BEFORE13");
 }
 else if(nennsuu == "3" && tuki == "6" && nittei48 == "1" && BEFORE14 == ""){
+PlayerPrefs.SetString("pass", "BEFORE14");
 }
 else if(nennsuu == "3" && tuki == "7" && nittei48 == "1" && BEFORE15 == ""){
+PlayerPrefs.SetString("pass", "BEFORE15");
 }
 else if(nennsuu == "3" && tuki == "8" && nittei48 == "1" && BEFORE16 == ""){
+PlayerPrefs.SetString("pass", "BEFORE16");
 }
 else{
 	// "pass" is not written on this branch, so it keeps whatever value it had before.
