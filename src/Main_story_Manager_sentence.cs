@@ -1167,7 +1167,7 @@ public class Main_story_Manager_sentence : MonoBehaviour {
 	public static string MA11_2_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string MA11_2_sentence_backgazou = name_ground;
 	
-	public static string MA11_3_sentence_chara = name_tutiura;
+	public static string MA11_3_sentence_chara = name_eisu;
 	public static string MA11_3_sentence_sentence = "あ…\n\n";
 	public static string MA11_3_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string MA11_3_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
@@ -1179,31 +1179,31 @@ public class Main_story_Manager_sentence : MonoBehaviour {
 	public static string MA11_4_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string MA11_4_sentence_backgazou = name_ground;
 	
-	public static string MA11_5_sentence_chara = name_tutiura;
+	public static string MA11_5_sentence_chara = name_eisu;
 	public static string MA11_5_sentence_sentence = "あのよ、みんなも聞いてくれ！\n\n";
 	public static string MA11_5_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string MA11_5_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string MA11_5_sentence_backgazou = name_ground;
 	
-	public static string MA11_6_sentence_chara = name_tutiura;
+	public static string MA11_6_sentence_chara = name_eisu;
 	public static string MA11_6_sentence_sentence = "…\n\n";
 	public static string MA11_6_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string MA11_6_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string MA11_6_sentence_backgazou = name_ground;
 	
-	public static string MA11_7_sentence_chara = name_tutiura;
+	public static string MA11_7_sentence_chara = name_eisu;
 	public static string MA11_7_sentence_sentence = "あのよ、すまなかった！！お前ら！！\n\n";
 	public static string MA11_7_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string MA11_7_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string MA11_7_sentence_backgazou = name_ground;
 	
-	public static string MA11_8_sentence_chara = name_tutiura;
+	public static string MA11_8_sentence_chara = name_eisu;
 	public static string MA11_8_sentence_sentence = "ずうずうしいことは分かってる。\nそれでも、言わせてくれ。俺、野球がもう一度やり\nてーんだ！！";
 	public static string MA11_8_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string MA11_8_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string MA11_8_sentence_backgazou = name_ground;
 	
-	public static string MA11_9_sentence_chara = name_tutiura;
+	public static string MA11_9_sentence_chara = name_eisu;
 	public static string MA11_9_sentence_sentence = "俺には野球しかねーんだ！！球ひろいでもいい！！\n頼むチャンスをくれないか…\n";
 	public static string MA11_9_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string MA11_9_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
@@ -1215,13 +1215,13 @@ public class Main_story_Manager_sentence : MonoBehaviour {
 	public static string MA11_10_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string MA11_10_sentence_backgazou = name_ground;
 	
-	public static string MA11_11_sentence_chara = name_tutiura;
+	public static string MA11_11_sentence_chara = name_yao;
 	public static string MA11_11_sentence_sentence = "英須君が入れば、マリージアに行ける可能性\nが高まるお！！\n";
 	public static string MA11_11_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string MA11_11_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string MA11_11_sentence_backgazou = name_ground;
 	
-	public static string MA11_12_sentence_chara = name_tutiura;
+	public static string MA11_12_sentence_chara = name_shujinkou;
 	public static string MA11_12_sentence_sentence = "まあ、心を入れ替えるってんならな…\n\n";
 	public static string MA11_12_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string MA11_12_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
@@ -1233,19 +1233,19 @@ public class Main_story_Manager_sentence : MonoBehaviour {
 	public static string MA11_13_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string MA11_13_sentence_backgazou = name_ground;
 	
-	public static string MA11_14_sentence_chara = name_tutiura;
+	public static string MA11_14_sentence_chara = name_eisu;
 	public static string MA11_14_sentence_sentence = "…\n\n";
 	public static string MA11_14_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string MA11_14_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string MA11_14_sentence_backgazou = name_ground;
 	
-	public static string MA11_15_sentence_chara = name_tutiura;
+	public static string MA11_15_sentence_chara = name_shujinkou;
 	public static string MA11_15_sentence_sentence = "英須君、信じていいんだな…\n\n";
 	public static string MA11_15_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string MA11_15_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string MA11_15_sentence_backgazou = name_ground;
 	
-	public static string MA11_16_sentence_chara = name_tutiura;
+	public static string MA11_16_sentence_chara = name_eisu;
 	public static string MA11_16_sentence_sentence = "お前ら…俺を信じてくれるのか…\n…ありがとう…本当にありがとう。\n";
 	public static string MA11_16_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string MA11_16_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
