@@ -1076,11 +1076,7 @@ public class Main_story_Sensei_sentence : MonoBehaviour {
 	public static string S11_2_sentence_backgazou = name_ground;
 	
 	//英須君
-	public static string S11_3_sentence_chara = name_tutiura;
-	/// <summary>
-	/// Several lines in this block carry the name_tutiura speaker while the comment above them
-	/// names a different character. The speaker shown is the one assigned in the code.
-	/// </summary>
+	public static string S11_3_sentence_chara = name_eisu;
 	public static string S11_3_sentence_sentence = "あ…\n\n";
 	public static string S11_3_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string S11_3_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
@@ -1094,35 +1090,35 @@ public class Main_story_Sensei_sentence : MonoBehaviour {
 	public static string S11_4_sentence_backgazou = name_ground;
 	
 	//英須君
-	public static string S11_5_sentence_chara = name_tutiura;
+	public static string S11_5_sentence_chara = name_eisu;
 	public static string S11_5_sentence_sentence = "あのよ、みんなも聞いてくれ！\n\n";
 	public static string S11_5_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string S11_5_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string S11_5_sentence_backgazou = name_ground;
 	
 	//英須君
-	public static string S11_6_sentence_chara = name_tutiura;
+	public static string S11_6_sentence_chara = name_eisu;
 	public static string S11_6_sentence_sentence = "…\n\n";
 	public static string S11_6_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string S11_6_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string S11_6_sentence_backgazou = name_ground;
 	
 	//英須君
-	public static string S11_7_sentence_chara = name_tutiura;
+	public static string S11_7_sentence_chara = name_eisu;
 	public static string S11_7_sentence_sentence = "あのよ、すまなかった！！お前ら！！\n\n";
 	public static string S11_7_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string S11_7_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string S11_7_sentence_backgazou = name_ground;
 	
 	//英須君
-	public static string S11_8_sentence_chara = name_tutiura;
+	public static string S11_8_sentence_chara = name_eisu;
 	public static string S11_8_sentence_sentence = "ずうずうしいことは分かってる。\nそれでも、言わせてくれ。俺、野球がもう一度やり\nてーんだ！！";
 	public static string S11_8_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string S11_8_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string S11_8_sentence_backgazou = name_ground;
 	
 	//英須君
-	public static string S11_9_sentence_chara = name_tutiura;
+	public static string S11_9_sentence_chara = name_eisu;
 	public static string S11_9_sentence_sentence = "俺には野球しかねーんだ！！球ひろいでもいい！！\n頼むチャンスをくれないか…\n";
 	public static string S11_9_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string S11_9_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
@@ -1135,8 +1131,8 @@ public class Main_story_Sensei_sentence : MonoBehaviour {
 	public static string S11_10_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string S11_10_sentence_backgazou = name_ground;
 	
-	//土浦
-	public static string S11_11_sentence_chara = name_tutiura;
+	//八尾
+	public static string S11_11_sentence_chara = name_yao;
 	/// <summary>
 	/// The text keeps its own mid-phrase break before "が高まるお", so the two-"\n" rule still holds.
 	/// </summary>
@@ -1146,7 +1142,7 @@ public class Main_story_Sensei_sentence : MonoBehaviour {
 	public static string S11_11_sentence_backgazou = name_ground;
 	
 	//風来
-	public static string S11_12_sentence_chara = name_tutiura;
+	public static string S11_12_sentence_chara = name_shujinkou;
 	public static string S11_12_sentence_sentence = "まあ、心を入れ替えるってんならな…\n\n";
 	public static string S11_12_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string S11_12_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
@@ -1160,21 +1156,21 @@ public class Main_story_Sensei_sentence : MonoBehaviour {
 	public static string S11_13_sentence_backgazou = name_ground;
 	
 	//英須君
-	public static string S11_14_sentence_chara = name_tutiura;
+	public static string S11_14_sentence_chara = name_eisu;
 	public static string S11_14_sentence_sentence = "…\n\n";
 	public static string S11_14_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string S11_14_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string S11_14_sentence_backgazou = name_ground;
 	
 	//風来
-	public static string S11_15_sentence_chara = name_tutiura;
+	public static string S11_15_sentence_chara = name_shujinkou;
 	public static string S11_15_sentence_sentence = "英須君、信じていいんだな…\n\n";
 	public static string S11_15_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string S11_15_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string S11_15_sentence_backgazou = name_ground;
 	
-	//風来
-	public static string S11_16_sentence_chara = name_tutiura;
+	//英須君
+	public static string S11_16_sentence_chara = name_eisu;
 	public static string S11_16_sentence_sentence = "お前ら…俺を信じてくれるのか…\n…ありがとう…本当にありがとう。\n";
 	public static string S11_16_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string S11_16_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
