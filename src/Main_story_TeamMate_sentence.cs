@@ -1291,7 +1291,7 @@ public class Main_story_TeamMate_sentence : MonoBehaviour {
     public static string T11_2_sentence_backgazou = name_ground;
 
 	//第十一話１（３）
-	public static string T11_3_sentence_chara = name_tutiura;
+	public static string T11_3_sentence_chara = name_eisu;
     public static string T11_3_sentence_sentence = "あ…\n\n";
 	public static string T11_3_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string T11_3_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
@@ -1305,28 +1305,28 @@ public class Main_story_TeamMate_sentence : MonoBehaviour {
     public static string T11_4_sentence_backgazou = name_ground;
 
 	//第十一話１（５）
-	public static string T11_5_sentence_chara = name_tutiura;
+	public static string T11_5_sentence_chara = name_eisu;
     public static string T11_5_sentence_sentence = "あのよ、みんなも聞いてくれ！\n\n";
 	public static string T11_5_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string T11_5_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
     public static string T11_5_sentence_backgazou = name_ground;
 
 	//第十一話１（６）
-	public static string T11_6_sentence_chara = name_tutiura;
+	public static string T11_6_sentence_chara = name_eisu;
     public static string T11_6_sentence_sentence = "…\n\n";
 	public static string T11_6_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string T11_6_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
     public static string T11_6_sentence_backgazou = name_ground;
 
 	//第十一話１（７）
-	public static string T11_7_sentence_chara = name_tutiura;
+	public static string T11_7_sentence_chara = name_eisu;
     public static string T11_7_sentence_sentence = "あのよ、すまなかった！！お前ら！！\n\n";
 	public static string T11_7_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string T11_7_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
     public static string T11_7_sentence_backgazou = name_ground;
 
 	//第十一話１（８）
-	public static string T11_8_sentence_chara = name_tutiura;
+	public static string T11_8_sentence_chara = name_eisu;
     /// <summary>
     /// This text has two inner breaks and no trailing newline, which still totals two breaks like
     /// every other line.
@@ -1337,7 +1337,7 @@ public class Main_story_TeamMate_sentence : MonoBehaviour {
     public static string T11_8_sentence_backgazou = name_ground;
 
 	//第十一話１（９）
-	public static string T11_9_sentence_chara = name_tutiura;
+	public static string T11_9_sentence_chara = name_eisu;
     /// <summary>
     /// The text breaks once inside and ends with one "\n".
     /// </summary>
@@ -1357,7 +1357,7 @@ public class Main_story_TeamMate_sentence : MonoBehaviour {
     public static string T11_10_sentence_backgazou = name_ground;
 
 	//第十一話１（１１）
-	public static string T11_11_sentence_chara = name_tutiura;
+	public static string T11_11_sentence_chara = name_yao;
     /// <summary>
     /// The text breaks once inside and ends with one "\n".
     /// </summary>
@@ -1367,7 +1367,7 @@ public class Main_story_TeamMate_sentence : MonoBehaviour {
     public static string T11_11_sentence_backgazou = name_ground;
 
 	//第十一話１（１２）
-	public static string T11_12_sentence_chara = name_tutiura;
+	public static string T11_12_sentence_chara = name_shujinkou;
     public static string T11_12_sentence_sentence = "まあ、心を入れ替えるってんならな…\n\n";
 	public static string T11_12_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string T11_12_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
@@ -1381,21 +1381,21 @@ public class Main_story_TeamMate_sentence : MonoBehaviour {
     public static string T11_13_sentence_backgazou = name_ground;
 
 	//第十一話１（１４）
-	public static string T11_14_sentence_chara = name_tutiura;
+	public static string T11_14_sentence_chara = name_eisu;
     public static string T11_14_sentence_sentence = "…\n\n";
 	public static string T11_14_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string T11_14_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
     public static string T11_14_sentence_backgazou = name_ground;
 
 	//第十一話１（１５）
-	public static string T11_15_sentence_chara = name_tutiura;
+	public static string T11_15_sentence_chara = name_shujinkou;
     public static string T11_15_sentence_sentence = "英須君、信じていいんだな…\n\n";
 	public static string T11_15_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string T11_15_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
     public static string T11_15_sentence_backgazou = name_ground;
 
 	//第十一話１（１６）
-	public static string T11_16_sentence_chara = name_tutiura;
+	public static string T11_16_sentence_chara = name_eisu;
     /// <summary>
     /// The text breaks once inside and ends with one "\n".
     /// </summary>
