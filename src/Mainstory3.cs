@@ -632,7 +632,8 @@ public class Mainstory3 : MonoBehaviour
 				}
 				if (tuki == "5")
 				{
-					Application.LoadLevel("MenuPage");
+					character = namerival;
+					message = "…\n\n";
 				}
 				if (tuki == "6")
 				{
