@@ -1052,12 +1052,18 @@ public class MakingOtherMatch : MonoBehaviour {
 									First_rui=true;
 									Second_rui=false;
 									Third_rui=false;
+									Third_rui_num=0.0f;
+									Second_rui_num=0.0f;
+									First_rui_num=play1souryokufloat;
 
 								}else if(First_rui==true && Second_rui==false && Third_rui==false ) 
 								{
 									First_rui=true;
 									Second_rui=true;
 									Third_rui=false;
+									Third_rui_num=0.0f;
+									Second_rui_num=First_rui_num;
+									First_rui_num=play1souryokufloat;
 								}else if(First_rui==false && Second_rui==true && Third_rui==false ) 
 								{
 									//first
@@ -1081,7 +1087,6 @@ public class MakingOtherMatch : MonoBehaviour {
 										Second_rui_num=0.0f;
 										First_rui_num=play1souryokufloat;
 
-										O_1_ining += 1;
 									}
 
 								}else if(First_rui==false && Second_rui==false && Third_rui==true ) 
@@ -1157,8 +1162,8 @@ public class MakingOtherMatch : MonoBehaviour {
 									if ( Second_rui_num >= 120.0f)
 									{
 										First_rui=true;
-										Second_rui=false;
-										Third_rui=true;
+										Second_rui=true;
+										Third_rui=false;
 										Third_rui_num=0.0f;
 										Second_rui_num=First_rui_num;
 										First_rui_num=play1souryokufloat;
