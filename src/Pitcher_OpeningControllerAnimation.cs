@@ -284,6 +284,8 @@ public class Pitcher_OpeningControllerAnimation : MonoBehaviour {
 			pitcher.SetBool ("p_goro",false);
 			pitcher.SetBool ("p_goro_soukyuu",false);
 			pitcher.SetBool("fry_migi_catch",false);
+			pitcher.SetBool("fine_catch",false);
+			pitcher.SetBool ("goro_migi",false);
 			
 			transform.position = PitchVec;
 			transform.eulerAngles = new Vector3 (0.0f,42.17146f,0.0f);
