@@ -99,14 +99,21 @@ public class SHUUKAKU : MonoBehaviour {
 
         //リング時刻取得
         DateTime todasyToki = DateTime.Today;
-        // Minutes since the last collection, using fixed 365-day years and 30-day months. Example:
-        // last stored 10:30, now 12:00 on the same date, gives 90. Because each field is
-        // subtracted separately, a later field can go negative when an earlier one rolls over.
+        // Minutes since the last collection, measured between the stored and current times. Example:
+        // last stored 10:30, now 12:00 on the same date, gives 90. If the stored fields do not form
+        // a valid date, a per-field estimate with fixed 365-day years and 30-day months is kept.
         sabunTime = (todasyToki.Year - year) * 525600
                    + (DateTime.Today.Month - month) * 43200
                    + (DateTime.Now.Day - day) * 1440
                    + (DateTime.Now.Hour - hour) * 60
                    + (DateTime.Now.Minute - min);
+        try
+        {
+            sabunTime = (int)(DateTime.Now - new DateTime(year, month, day, hour, min, 0)).TotalMinutes;
+        }
+        catch (ArgumentOutOfRangeException)
+        {
+        }
 
         // A stored year of exactly "0", or none at all on the first visit, forces zero elapsed
         // minutes, so the payout falls back to the minimum of 1.
