@@ -14,10 +14,13 @@ public class draft_ControllerAnimation : MonoBehaviour {
 
 	private Vector3 FirstVecBase = new Vector3 (-1174.118f, 14.37656f, -513.2484f);
 	private Vector3 FRYCatchPoint = new Vector3 (-660.239f, 14.37656f, -513.2484f);
+	private float startTime;
 
 	void Start () {
 		
 		First = GetComponent<Animator>();
+		startTime = Time.time;
+		walkEnd = false;
 		transform.position = FirstVecBase;
 		transform.eulerAngles = new Vector3(0f,30f,0f);
 
@@ -58,8 +61,8 @@ public class draft_ControllerAnimation : MonoBehaviour {
 			transform.position = transform.position + transform.forward * 2/ baisoku;
 		}
 		
-		// Fallback: after 15 s since startup walkEnd is set even if the target was not reached.
-		if(Time.time	>= 15f){
+		// Fallback: after 15 s since this object started walkEnd is set even if the target was not reached.
+		if(Time.time - startTime	>= 15f){
 			walkEnd = true;
 		}
 	}
