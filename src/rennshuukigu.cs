@@ -1071,9 +1071,10 @@ public class rennshuukigu : MonoBehaviour {
 					}else if(kigunum0 == "10"){
 						PlayerPrefs.SetString("kiguFlag10","soldOut");
 					}
-					// Leaves for the menu immediately after buying. This screen's in-memory label
-					// is not updated, because Start rebuilds it from PlayerPrefs on the next
-					// visit.
+					// Leaves for the menu immediately after buying. The selected copy is marked
+					// bought here, because Start rebuilds only the 1–10 labels from PlayerPrefs on
+					// the next visit.
+					kiguFlag0 = "購入済み";
 					Application.LoadLevel("MenuPage");
 				}
 			} else {
