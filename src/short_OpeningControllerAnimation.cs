@@ -379,9 +379,9 @@ public class short_OpeningControllerAnimation : MonoBehaviour
 
                     First.SetBool("run", true);
 
-                    // This checks the distance to first base but snaps and steers toward second.
+                    // This checks the distance to second base, where it also snaps and steers.
                     // It is also stepped at 100 units/s, a tenth of the other runs.
-                    if (Vector3.Distance(MakingGame.TARGET_FirstBase, this.transform.position) <= 200)
+                    if (Vector3.Distance(MakingGame.TARGET_SecondBase, this.transform.position) <= 200)
                     {
                         this.transform.position = MakingGame.TARGET_SecondBase;
 
