@@ -205,6 +205,8 @@ public class soundMenuBGM : MonoBehaviour {
                 audio.clip = soundMOTO;
                 audio.Play();
             }
+
+            audio.loop = audio.clip != ENDING;
         }
 
         // Checked first: a scene whose name contains "MatchResult" is muted whatever soundstop
