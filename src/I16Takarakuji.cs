@@ -171,6 +171,9 @@ public class I16Takarakuji : MonoBehaviour
 				if(messege_cnt==4){
 				
 				message="買いました！結果が楽しみですね！\n\n";
+				minusmoney=5000;
+				money-=minusmoney;
+				PlayerPrefs.SetString("money",money.ToString());
 				}
 			}
 			else{
