@@ -861,8 +861,8 @@ public class Main_story_sentence : MonoBehaviour {
 	//1
 	public static string M11_1_sentence_chara = name_tutiura;
 	/// <summary>
-	/// In this scene every line takes its speaker from name_tutiura and uses the same pair of
-	/// portraits. To change one line's speaker or portraits, edit only that line's fields.
+	/// Every line in this scene uses the same pair of portraits. To change one line's speaker or
+	/// portraits, edit only that line's fields.
 	/// </summary>
 	public static string M11_1_sentence_sentence = "みんな集まってくれ！ミーティングはじめるぞ！！\n\n";
 	public static string M11_1_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
@@ -877,7 +877,7 @@ public class Main_story_sentence : MonoBehaviour {
 	public static string M11_2_sentence_backgazou = name_ground;
 
 	//3
-	public static string M11_3_sentence_chara = name_tutiura;
+	public static string M11_3_sentence_chara = name_eisu;
 	public static string M11_3_sentence_sentence = "あ…\n\n";
 	public static string M11_3_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string M11_3_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
@@ -891,28 +891,28 @@ public class Main_story_sentence : MonoBehaviour {
 	public static string M11_4_sentence_backgazou = name_ground;
 
 	//5
-	public static string M11_5_sentence_chara = name_tutiura;
+	public static string M11_5_sentence_chara = name_eisu;
 	public static string M11_5_sentence_sentence = "あのよ、みんなも聞いてくれ！\n\n";
 	public static string M11_5_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string M11_5_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string M11_5_sentence_backgazou = name_ground;
 
 	//6
-	public static string M11_6_sentence_chara = name_tutiura;
+	public static string M11_6_sentence_chara = name_eisu;
 	public static string M11_6_sentence_sentence = "…\n\n";
 	public static string M11_6_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string M11_6_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string M11_6_sentence_backgazou = name_ground;
 
 	//7
-	public static string M11_7_sentence_chara = name_tutiura;
+	public static string M11_7_sentence_chara = name_eisu;
 	public static string M11_7_sentence_sentence = "あのよ、すまなかった！！お前ら！！\n\n";
 	public static string M11_7_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string M11_7_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string M11_7_sentence_backgazou = name_ground;
 
 	//8
-	public static string M11_8_sentence_chara = name_tutiura;
+	public static string M11_8_sentence_chara = name_eisu;
 	public static string M11_8_sentence_sentence = "ずうずうしいことは分かってる。\n"
 	+ "それでも、言わせてくれ。俺、野球がもう一度やり\n"
 	+ "てーんだ！！";
@@ -921,7 +921,7 @@ public class Main_story_sentence : MonoBehaviour {
 	public static string M11_8_sentence_backgazou = name_ground;
 
 	//9
-	public static string M11_9_sentence_chara = name_tutiura;
+	public static string M11_9_sentence_chara = name_eisu;
 	public static string M11_9_sentence_sentence = "俺には野球しかねーんだ！！球ひろいでもいい！！\n"
 	+ "頼むチャンスをくれないか…\n";
 	public static string M11_9_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
@@ -940,7 +940,7 @@ public class Main_story_sentence : MonoBehaviour {
 	public static string M11_10_sentence_backgazou = name_ground;
 
 	//11
-	public static string M11_11_sentence_chara = name_tutiura;
+	public static string M11_11_sentence_chara = name_yao;
 	public static string M11_11_sentence_sentence = "英須君が入れば、マリージアに行ける可能性\n"
 	+ "が高まるお！！\n";
 	public static string M11_11_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
@@ -948,7 +948,7 @@ public class Main_story_sentence : MonoBehaviour {
 	public static string M11_11_sentence_backgazou = name_ground;
 
 	//12
-	public static string M11_12_sentence_chara = name_tutiura;
+	public static string M11_12_sentence_chara = name_shujinkou;
 	public static string M11_12_sentence_sentence = "まあ、心を入れ替えるってんならな…\n\n";
 	public static string M11_12_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string M11_12_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
@@ -962,21 +962,21 @@ public class Main_story_sentence : MonoBehaviour {
 	public static string M11_13_sentence_backgazou = name_ground;
 
 	//14
-	public static string M11_14_sentence_chara = name_tutiura;
+	public static string M11_14_sentence_chara = name_eisu;
 	public static string M11_14_sentence_sentence = "…\n\n";
 	public static string M11_14_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string M11_14_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string M11_14_sentence_backgazou = name_ground;
 
 	//15
-	public static string M11_15_sentence_chara = name_tutiura;
+	public static string M11_15_sentence_chara = name_shujinkou;
 	public static string M11_15_sentence_sentence = "英須君、信じていいんだな…\n\n";
 	public static string M11_15_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
 	public static string M11_15_sentence_migi_gazou = gazou_tutiura_tuujou_hiraki;
 	public static string M11_15_sentence_backgazou = name_ground;
 
 	//16
-	public static string M11_16_sentence_chara = name_tutiura;
+	public static string M11_16_sentence_chara = name_eisu;
 	public static string M11_16_sentence_sentence = "お前ら…俺を信じてくれるのか…\n"
 	+ "…ありがとう…本当にありがとう。\n";
 	public static string M11_16_sentence_hidari_gazou = gazou_shujinkou_tuujou_toji_jargee;
