@@ -1298,7 +1298,7 @@ public class Main_story_BatterStory_BEFORE : MonoBehaviour {
             }
             if (messege_cnt == 11)
             {
-                Main_story_Backgazou_manager.Back_Change(Main_story_BatterStory_BEFORE_sentence.BEFORE11_2_sentence_backgazou);
+                Main_story_Backgazou_manager.Back_Change(Main_story_BatterStory_BEFORE_sentence.BEFORE11_12_sentence_backgazou);
                 Main_story_hidarigazou_manager.HidariGazou_Change(Main_story_BatterStory_BEFORE_sentence.BEFORE11_12_sentence_hidari_gazou);
                 Main_story_migigazou_manager.MigiGazou_Change(Main_story_BatterStory_BEFORE_sentence.BEFORE11_12_sentence_migi_gazou);
                 character = Main_story_BatterStory_BEFORE_sentence.BEFORE11_12_sentence_chara;
