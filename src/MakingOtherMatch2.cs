@@ -995,10 +995,16 @@ public class MakingOtherMatch2 : MonoBehaviour {
 						First_rui = true;
 						Second_rui = false;
 						Third_rui = false;
+						Third_rui_num=0;
+						Second_rui_num=0;
+						First_rui_num=play1souryokufloat;
 					} else if (First_rui == true && Second_rui == false && Third_rui == false) {
 						First_rui = true;
 						Second_rui = true;
 						Third_rui = false;
+						Third_rui_num=0;
+						Second_rui_num=First_rui_num;
+						First_rui_num=play1souryokufloat;
 					} else if (First_rui == false && Second_rui == true && Third_rui == false) {
 						if (Second_rui_num >= 120) {
 							First_rui = true;
@@ -1015,7 +1021,6 @@ public class MakingOtherMatch2 : MonoBehaviour {
 							Third_rui_num=Second_rui_num;
 							Second_rui_num=0;
 							First_rui_num=play1souryokufloat;
-							O_1_ining++;
 						}
 
 					} else if (First_rui == false && Second_rui == false && Third_rui == true) {
@@ -1074,8 +1079,8 @@ public class MakingOtherMatch2 : MonoBehaviour {
 					} else if (First_rui == true && Second_rui == true && Third_rui == true) {
 						if (Second_rui_num >= 120) {
 							First_rui = true;
-							Second_rui = false;
-							Third_rui = true;
+							Second_rui = true;
+							Third_rui = false;
 							Third_rui_num=0;
 							Second_rui_num=First_rui_num;
 							First_rui_num=play1souryokufloat;
