@@ -34,6 +34,9 @@ public class DraftShopTests
 		Assert.DoesNotContain("(選手獲得)", play.Run("wait 3"));
 		Assert.Contains("(選手獲得)", play.Run("wait 1"));
 		Assert.Equal(-660.239f, GameObject.Find("shubi_kansei").transform.position.x);
+		// A second press conference walks again, even 15 s after the game began.
+		play = new Play("PressConf");
+		Assert.DoesNotContain("(選手獲得)", play.Run("wait 3"));
 	}
 
 	[Fact]
@@ -64,6 +67,9 @@ public class DraftShopTests
 		Assert.Equal("MenuPage", play.Scene);
 		Assert.Equal("2000", Play.Pref("money"));
 		Assert.Equal("soldOut", Play.Pref("kiguFlag3"));
+		// Back in the shop, the item still shown is marked bought.
+		play = new Play("rennshuukigu", "money", "2000", "kaijoJisseki1", "true", "kiguFlag3", "soldOut");
+		Assert.Contains("(購入済み)", play.Shown);
 	}
 
 	[Fact]

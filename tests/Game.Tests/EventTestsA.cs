@@ -9,8 +9,8 @@ public class EventTestsA
 	[Fact]
 	public void YearEndReviewGradesTheResultsAndEndsAtTheMenu()
 	{
-		I2tuusinnbo_gui_text.sougouPoint = 0;
-		Play play = new Play("I2tuusinnbo", "money", "25000", "summer_match", "2_6", "mini_autumn_match", "1_3", "spring_match", "1_6");
+		string[] save = { "money", "25000", "summer_match", "2_6", "mini_autumn_match", "1_3", "spring_match", "1_6" };
+		Play play = new Play("I2tuusinnbo", save);
 		string shown = play.Run(Clicks(19));
 		Assert.Contains("25000ペリチョですか。 / 評価はCと", shown);
 		Assert.Contains("マリージア優勝ですかぁ。 / 評価はSですかねぇ。", shown);
@@ -20,6 +20,9 @@ public class EventTestsA
 		Assert.Equal("MenuPage", play.Scene);
 		Assert.Equal("already", Play.Pref("I2tuusinnbo"));
 		Assert.Empty(Engine.Errors);
+		// The next year's review grades the same results alike.
+		play = new Play("I2tuusinnbo", save);
+		Assert.Contains("Bですか…", play.Run(Clicks(19)));
 	}
 
 	[Fact]
@@ -31,6 +34,10 @@ public class EventTestsA
 		Assert.Equal("7000", Play.Pref("money"));
 		Assert.Equal("already", Play.Pref("I3sponser"));
 		Assert.Empty(Engine.Errors);
+		// A later visit that picks no sponsor adds nothing.
+		play = new Play("I3sponser", "money", "7000");
+		play.Run("click", "click", "click", "press 決定してメニューへ");
+		Assert.Equal("7000", Play.Pref("money"));
 	}
 
 	[Fact]
@@ -55,6 +62,11 @@ public class EventTestsA
 		Assert.Equal("2000", Play.Pref("money"));
 		Assert.Equal("児玉勇気", Play.Pref("kanntokuName0"));
 		Assert.Equal("already", Play.Pref("I5kanntoku"));
+		// A later visit that picks no one keeps the manager and charges nothing.
+		play = new Play("I5kanntoku", "money", "5000", "kanntokuName0", "児玉勇気");
+		play.Run("click", "click", "click", "press 決定してメニューへ");
+		Assert.Equal("5000", Play.Pref("money"));
+		Assert.Equal("児玉勇気", Play.Pref("kanntokuName0"));
 	}
 
 	[Fact]

@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -23,7 +24,6 @@ public class EventTestsB
 	[InlineData("I14Bunkasai", 3, "適当", 4)]
 	[InlineData("I15Zenkokusaiyuushuu", 3, "ニチロー", 4)]
 	[InlineData("I20akeome", 3, "全国制覇", 4)]
-	[InlineData("I23Gyunyuuhayannomi", 3, "参加します", 7)]
 	[InlineData("I25Seitokenka", 3, "俺も混ぜろ", 4)]
 	[InlineData("I26Seitokanojodekiru", 3, "謝ろう", 4)]
 	[InlineData("I27Rivalchouhatu", 2, "最強", 3)]
@@ -49,14 +49,28 @@ public class EventTestsB
 	[Fact]
 	public void LotteryTicketIsSavedThenDrawn()
 	{
-		Play play = Start("I16Takarakuji");
+		Play play = Start("I16Takarakuji", "money", "6000");
 		play.Run("click", "click", "click", "press いまでしょ", "click", "click");
 		Ends(play, "MenuPage", "I16Takarakuji");
 		Assert.Equal("true", Play.Pref("Takarakuji"));
-		play = Start("I17TakarakujiRusult", "Takarakuji", "true");
-		Assert.Contains("ペリチョ当たりました", play.Run("click", "click", "click", "press まあまあだね", "click", "click"));
+		Assert.Equal("1000", Play.Pref("money"));
+		play = Start("I17TakarakujiRusult", "Takarakuji", "true", "money", "1000");
+		string shown = play.Run("click", "click", "click", "press まあまあだね", "click", "click");
+		int prize = int.Parse(Regex.Match(shown, "(\\d+)ペリチョ当たりました").Groups[1].Value);
 		Ends(play, "MenuPage", "I17TakarakujiRusult");
 		Assert.Equal("false", Play.Pref("Takarakuji"));
+		Assert.Equal((1000 + prize).ToString(), Play.Pref("money"));
+	}
+
+	// The contest takes its 500 fee on joining and pays 1090 to the winner.
+	[Fact]
+	public void MilkContestChargesTheFeeAndPaysTheWinner()
+	{
+		Play play = Start("I23Gyunyuuhayannomi");
+		play.Run("click", "click", "click", "press 参加します");
+		string shown = play.Run("click", "click", "click", "click", "click", "click", "click");
+		Ends(play, "MenuPage", "I23Gyunyuuhayannomi");
+		Assert.Equal(shown.Contains("優勝しちゃいました") ? "1590" : "500", Play.Pref("money"));
 	}
 
 	[Fact]
@@ -66,6 +80,7 @@ public class EventTestsB
 		string shown = play.Run("click", "click", "click", "click", "click", "click", "click", "click", "click", "click", "click");
 		Assert.Contains("山田は八百屋になりました。", shown);
 		Assert.DoesNotContain("田中は", shown);
+		Assert.DoesNotContain("\n  は", shown);
 		Ends(play, "MenuPage", "I18Sotugyou");
 		Assert.Equal("500", Play.Pref("money"));
 	}
@@ -83,10 +98,12 @@ public class EventTestsB
 	public void QuizIsJoinedAndAnswered()
 	{
 		Play play = Start("I24QuizTaikai");
-		play.Run("click", "click", "click", "press 参加します", "click", "click", "click", "click", "click");
+		play.Run("click", "click", "click", "press 参加します", "click", "click", "click");
+		Assert.Contains(I24QuizTaikai.QA.Split('\n')[0], play.Run("click"));
 		Assert.DoesNotContain("no button", play.Run("press ○"));
-		play.Run("click", "click", "click", "click", "click");
+		string shown = play.Run("click", "click", "click", "click", "click");
 		Ends(play, "MenuPage", "I24QuizTaikai");
+		Assert.Equal(shown.Contains("正解！！") ? "1500" : "500", Play.Pref("money"));
 	}
 
 	// The caster's news once saved the "I28Newsgebahyou" flag, marking the other news event as seen.

@@ -78,6 +78,20 @@ public class StoryTests
 		Assert.Empty(Engine.Errors);
 	}
 
+	// Chapter 11 on every route: 英須 speaks the ninth line, 八尾 the eleventh.
+	[Theory]
+	[InlineData("M11")]
+	[InlineData("S11")]
+	[InlineData("MA11")]
+	[InlineData("T11")]
+	[InlineData("BEFORE11")]
+	public void ChapterElevenNamesEachSpeaker(string pass)
+	{
+		Play play = Story(pass);
+		Assert.Contains("英須太郎\n  俺には野球しかねーんだ", play.Run(Clicks(9)).Replace("\r", ""));
+		Assert.Contains("八尾浩二\n  英須君が入れば", play.Run(Clicks(2)).Replace("\r", ""));
+	}
+
 	// Game over at 60 frames a second: the restart button comes once the label has dropped.
 	[Fact]
 	public void GameOverShowsRestartButtonAndLoadsStartPage()
@@ -99,6 +113,16 @@ public class StoryTests
 		Assert.Equal("MenuPage", play.Scene);
 		Assert.Equal("kidoku", Play.Pref("M1_1"));
 		Assert.Equal(Play.Base64("山田"), Play.Pref("mainstory1Shujinkou"));
+	}
+
+	// May meets the rival at the sixth click and ends at the ninth.
+	[Fact]
+	public void Mainstory3MayMeetsTheRival()
+	{
+		Play play = new Play("Mainstory3", "tuki", "5");
+		Assert.Contains("聞いたことねーな", play.Run(Clicks(6)));
+		play.Run(Clicks(3));
+		Assert.Equal("MenuPage", play.Scene);
 	}
 
 	[Fact]

@@ -15,6 +15,18 @@ public class TitleTests
 		Assert.True(GameObject.Find("soundMenuBGM").transform.GetComponent<AudioSource>().isPlaying);
 	}
 
+	// After the ending's one-shot track, the next track loops again.
+	[Fact]
+	public void MusicLoopsAgainAfterTheEnding()
+	{
+		Main_story_BatterStory_AFTER.soundstop = "ending";
+		Play play = new Play("Opening");
+		Main_story_BatterStory_AFTER.soundstop = "play";
+		play.Run("wait 1");
+		Main_story_BatterStory_AFTER.soundstop = "";
+		Assert.True(GameObject.Find("soundMenuBGM").transform.GetComponent<AudioSource>().isPlaying);
+	}
+
 	[Fact]
 	public void NewGameRollsStatsAndLoadsSoubi()
 	{
