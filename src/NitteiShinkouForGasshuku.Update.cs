@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Empty component with only an empty Update, so attaching it changes nothing at runtime.
+/// The component's Update, which is empty.
 /// </summary>
 public partial class NitteiShinkouForGasshuku : MonoBehaviour {
 
