@@ -115,7 +115,6 @@ public class soundMenuBGM : MonoBehaviour {
             else if (Main_story_BatterStory_AFTER.soundstop == "ending")
             {
                 audio1Switch = false;
-                audio.loop = false;
             }
 
             else
