@@ -228,7 +228,7 @@ public class Main_story_Manager_sentence : MonoBehaviour {
 	public static string MA2_5_sentence_backgazou = name_ground;
 	
 	public static string MA2_6_sentence_chara = name_akemi_sensei;
-	public static string MA2_6_sentence_sentence = "私も頑張らなきゃな！！よし！！\n\n";
+	public static string MA2_6_sentence_sentence = "はい！\n\n";
 	public static string MA2_6_sentence_hidari_gazou = gazou_kouchou;
 	public static string MA2_6_sentence_migi_gazou = gazou_akemi_tuujou_hiraki;
 	public static string MA2_6_sentence_backgazou = name_ground;
@@ -972,7 +972,7 @@ public class Main_story_Manager_sentence : MonoBehaviour {
 	public static string MA9_37_sentence_backgazou = name_ground;
 	
 	public static string MA10_1_sentence_chara = name_kouchou;
-	public static string MA10_1_sentence_sentence = "まあ、チームメイトだからね。うちのパワーヒッター\nだと話したよ。\n";
+	public static string MA10_1_sentence_sentence = "おい、大変だぞ！あけみせんせいが、危篤らしい…\n\n";
 	public static string MA10_1_sentence_hidari_gazou = gazou_kouchou;
 	public static string MA10_1_sentence_migi_gazou = gazou_touka;
 	public static string MA10_1_sentence_backgazou = name_shukusha;
@@ -984,7 +984,7 @@ public class Main_story_Manager_sentence : MonoBehaviour {
 	public static string MA10_2_sentence_backgazou = name_shukusha;
 	
 	public static string MA10_3_sentence_chara = name_shujinkou;
-	public static string MA10_3_sentence_sentence = "柳井君、君は何か隠しているね…\n事情を話してくれないか？\n";
+	public static string MA10_3_sentence_sentence = "何言ってるんですか、もうすぐ退院するって、あけみ\n先生言ってましたよ！\n";
 	public static string MA10_3_sentence_hidari_gazou = gazou_kouchou;
 	public static string MA10_3_sentence_migi_gazou = gazou_shujinkou_sinken;
 	public static string MA10_3_sentence_backgazou = name_shukusha;

@@ -1054,7 +1054,7 @@ public class Main_story_TeamMate_sentence : MonoBehaviour {
 
 	//第十話１（１）
 	public static string T10_1_sentence_chara = name_kouchou;
-    public static string T10_1_sentence_sentence = "まあ、チームメイトだからね。うちのパワーヒッター\nだと話したよ。\n";
+    public static string T10_1_sentence_sentence = "おい、大変だぞ！あけみせんせいが、危篤らしい…\n\n";
 	public static string T10_1_sentence_hidari_gazou = gazou_kouchou;
 	public static string T10_1_sentence_migi_gazou = gazou_touka;
     public static string T10_1_sentence_backgazou = name_shukusha;
@@ -1072,7 +1072,7 @@ public class Main_story_TeamMate_sentence : MonoBehaviour {
 
 	//第十話１（３）
 	public static string T10_3_sentence_chara = name_shujinkou;
-    public static string T10_3_sentence_sentence = "柳井くん、君は何か隠しているね…\n事情を話してくれないか？\n";
+    public static string T10_3_sentence_sentence = "何言ってるんですか、もうすぐ退院するって、あけみ\n先生言ってましたよ！\n";
 	public static string T10_3_sentence_hidari_gazou = gazou_kouchou;
 	public static string T10_3_sentence_migi_gazou = gazou_shujinkou_sinken;
     public static string T10_3_sentence_backgazou = name_shukusha;

@@ -1705,6 +1705,8 @@ public class MakingGame_Lead : MonoBehaviour
             }
             else
             {
+                First_rui = true;
+                Second_rui = false;
                 First_rui_num = play1souryokufloat;
                 First_rui_name = play1Name;
             }

@@ -1328,8 +1328,8 @@ public class MakingOtherMatch : MonoBehaviour {
 								}
 							}
 							else{
-								First_rui=false;
-								Second_rui=true;
+								First_rui=true;
+								Second_rui=false;
 								Third_rui=true;
 								Third_rui_num=Second_rui_num;
 								Second_rui_num=0.0f;

@@ -1237,8 +1237,8 @@ public class MakingOtherMatch2 : MonoBehaviour {
 								O_1_ining++;
 							}
 						} else {
-							First_rui = false;
-							Second_rui = true;
+							First_rui = true;
+							Second_rui = false;
 							Third_rui = true;
 							Third_rui_num=Second_rui_num;
 							Second_rui_num=0;

@@ -128,8 +128,9 @@ public class START : MonoBehaviour {
 				PlayerPrefs.SetString("tuki", "9");
 				PlayerPrefs.SetString("nittei48", "1");
 				}else if (PlayerPrefs.GetString("pass").Contains("7")){
-				// The "7" and "11" branches keep the same targets as the branch before them, so
-				// progress stops advancing there.
+				// The "7" and "11" branches keep the same targets as the branch before them:
+				// BEFORE7 leads through the sixth match on to the seventh, and BEFORE10 through
+				// the tenth on to the eleventh, so these too replay the lost match.
 				PlayerPrefs.SetString("pass", "BEFORE7");
 				PlayerPrefs.SetString("nennsuu", "2");
 				PlayerPrefs.SetString("tuki", "9");

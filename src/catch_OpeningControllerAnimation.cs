@@ -298,7 +298,7 @@ public class catch_OpeningControllerAnimation : MonoBehaviour {
 		}
 		
 		//ピッチャーの送球アニメーション
-		if(MakingGame.kekka == "thirdGORO_out"){
+		if(MakingGame.kekka == "pitcherGORO_out"){
 			if(MakingGame.double_out_count - MakingGame.preOutcount == 2 && MakingGame.double_out_count != 4 && (MakingGame.pre_First_rui_num == 0 || MakingGame.pre_Second_rui_num == 0 || MakingGame.pre_Third_rui_num == 0)){
 			
 			//1死1.2塁,2死1,2塁(ゴロでゲッツー)はキャッチャーにまわす

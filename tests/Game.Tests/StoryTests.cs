@@ -92,6 +92,17 @@ public class StoryTests
 		Assert.Contains("八尾浩二\n  英須君が入れば", play.Run(Clicks(2)).Replace("\r", ""));
 	}
 
+	// Chapter 10 opens on the principal's news of the teacher, and the hero answers it.
+	[Theory]
+	[InlineData("MA10")]
+	[InlineData("T10")]
+	public void ChapterTenOpensOnTheTeachersNews(string pass)
+	{
+		Play play = Story(pass);
+		Assert.Contains("危篤らしい", play.Shown);
+		Assert.Contains("もうすぐ退院する", play.Run(Clicks(3)));
+	}
+
 	// Game over at 60 frames a second: the restart button comes once the label has dropped.
 	[Fact]
 	public void GameOverShowsRestartButtonAndLoadsStartPage()
