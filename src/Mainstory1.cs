@@ -808,9 +808,9 @@ public class Mainstory1 : MonoBehaviour {
 	
 	GUI.skin = guiSkinbutton;
 			
-	// The three choice buttons appear whenever the counter is 3, in every month. Any choice raises
-	// the counter by one without changing the text. The same tap can also count in Update, so one
-	// press may move ahead by two lines.
+	// The three choice buttons appear whenever the counter is 3, in every month. A choice would raise
+	// the counter by one, but Update takes the same tap first and moves the counter past 3, so the
+	// buttons are gone when the click reaches them and a press moves one line, as any tap does.
 	if (messege_cnt == 3) {
 	
   	  Rect answer1 = new Rect(Screen.width - 550 * resizeWidth, Screen.height - 380 * resizeHeight, 150 * resizeWidth, 50 * resizeHeight);
